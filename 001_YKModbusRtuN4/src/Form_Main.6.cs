@@ -2,7 +2,7 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using YKModbusRtuLIB;
-using YKTOPLIB.YKTOP;
+using static YKTOPLIB.YKTOP;
 
 
 namespace YK_ModbusRtu_N4
@@ -248,15 +248,6 @@ namespace YK_ModbusRtu_N4
                 this.txt_Record.Text += "   *****设置复位失败***************\r\n\r\n";
             }
 
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

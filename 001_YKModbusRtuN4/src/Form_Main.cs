@@ -1,6 +1,9 @@
 using System;
 using System.Drawing;
+using System.IO;
+using System.IO.Ports;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using YKTOPLIB;
 using YKModbusRtuLIB;
@@ -11,6 +14,131 @@ namespace YK_ModbusRtu_N4
 
     public partial class Form_Main : Form
     {
+        Form_RealData fmRealData = new Form_RealData();
+        Form_PidCvs fmPidCvs = new Form_PidCvs();
+        Form_Message fmMessage = new Form_Message();
+        Form_CmdExplain fmCmdExplain = new Form_CmdExplain();
+        Form_Help fmHelp = new Form_Help();
+        Form_Export formExport = new Form_Export();
+        Form_Import formImport = new Form_Import();
+
+        string expoetFilePath = "";   //导出文件路径
+        string importFilePath = "";   //导入文件路径
+        string useingCom = "";        //正在使用的串口
+        bool ckbx_Flag = false;       //鼠标点击复选框时才发送
+        StreamReader streamReader;
+        Thread autoReadThread;
+
+        public Form_Main()
+        {
+            InitializeComponent();
+            //子窗口关闭时隐藏，可再次打开
+            foreach (Form fm in new Form[] { fmRealData, fmMessage, fmCmdExplain, fmHelp, formExport, formImport })
+                fm.FormClosing += new FormClosingEventHandler(this.Form_Hide_FormClosing);
+        }
+
+        private void Form_Hide_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                ((Form)sender).Hide();
+            }
+        }
+
+        private void Form_Main_Load(object sender, EventArgs e)
+        {
+            Control.CheckForIllegalCrossThreadCalls = false;     // 关闭跨线程检查
+            cbx_Com.Items.AddRange(SerialPort.GetPortNames());
+            cbx_Com.MouseDown += new MouseEventHandler(this.RefreshComputreCom_MouseDown);
+        }
+
+        /// <summary>
+        /// 显示收发报文
+        /// </summary>
+        public void writeCmdUI(byte[] tx, byte[] rx)
+        {
+            this.Invoke(new Action(() =>
+            {
+                Form_Message.WriteTextBox("TX: ", tx);
+                Form_Message.WriteTextBox("RX: ", rx);
+            }));
+        }
+
+        /// <summary>
+        /// 读取设备信息：型号、版本、SID、供电范围、峰值电流、广播地址
+        /// </summary>
+        private void readDevName()
+        {
+            try
+            {
+                ushort num = 8;
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd, YKRegAdd.dev_Info_RegAd, num);
+                byte[] cmd = new byte[] { 0x03, (byte)(YKRegAdd.dev_Info_RegAd >> 8), (byte)YKRegAdd.dev_Info_RegAd, (byte)(num >> 8), (byte)num };
+                writeCmdUI(cmd, rx);
+                ushort[] info = YKTOP.byteToUshort(rx);
+                lab_devType.Text = info[0].ToString("X4");
+                lab_ver.Text = info[1].ToString("X4");
+                lab_sid.Text = info[3].ToString();
+                lab_V.Text = (info[4] / 10.0) + "-" + (info[5] / 10.0) + "V";
+                lab_i.Text = (info[6] / 10.0) + "A";
+                lab_add.Text = YKModbusRtu.devAdd.ToString();
+                lab_All_add.Text = info[7].ToString();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// 自动读取：勾选时在后台线程循环读取实时数据，取消勾选后停止
+        /// </summary>
+        private void ckbx_AutoRead_CheckedChanged(object sender, EventArgs e)
+        {
+            if (ckbx_AutoRead.Checked && (autoReadThread == null || !autoReadThread.IsAlive))
+            {
+                autoReadThread = new Thread(autoRead);
+                autoReadThread.IsBackground = true;
+                autoReadThread.Start();
+            }
+        }
+
+        private void autoRead()
+        {
+            while (ckbx_AutoRead.Checked && !this.IsDisposed)
+            {
+                try
+                {
+                    byte[] rx = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd, YKRegAdd.dev_Real_Data_RegAd, 53);
+                    updataUI(YKTOP.byteToUshort(rx));
+                    label_connect_state.Text = "设备已连接";
+                    label_connect_state.ForeColor = Color.Green;
+                }
+                catch (Exception)
+                {
+                    label_connect_state.Text = "设备未连接";
+                    label_connect_state.ForeColor = Color.Red;
+                }
+                Thread.Sleep(100);
+            }
+        }
+
+        private void 连接设备ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            btn_connect.PerformClick();
+        }
+
+        private void 打开消息窗口ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            fmMessage.Show();
+        }
+
+        private void 退出ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
 
         /// <summary>
         /// Decodes one block of status registers from the driver into the main form's labels and

@@ -2,10 +2,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO.Ports;
 using System.Management;
-using TOPPROEIP;
 using System.Net.Sockets;
 using System.Media;
-using YKTools;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace YK_ModbusRtu_N4

@@ -5,7 +5,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 using YKTOPLIB;
 using YKModbusRtuLIB;
-using YKRtuMaster = YKTOPLIB.YKTOP.YKRtuMaster;
+using static YKTOPLIB.YKTOP;
 
 namespace YK_ModbusRtu_N4
 {

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using YKTOPLIB;
+using YK_ModbusRtu_N4;
+
+namespace YKTests
+{
+    /// <summary>
+    /// Drives the program's forms as a user would: finds controls by name, clicks them, pumps the
+    /// message loop, and records and closes every message box that opens.
+    /// </summary>
+    static class Ui
+    {
+        public static List<string> Boxes = new List<string>();
+        static Timer boxCloser;
+
+        public static Form_Main StartMain()
+        {
+            YKTOP.YKtopInit();
+            Form_Main main = new Form_Main();
+            main.Show();
+            if (boxCloser == null)
+            {
+                boxCloser = new Timer { Interval = 50 };
+                boxCloser.Tick += (s, e) => CloseBoxes();
+                boxCloser.Start();
+            }
+            Pump(200);
+            return main;
+        }
+
+        static void CloseBoxes()
+        {
+            foreach (Form f in new List<Form>(EnumerateForms()))
+            {
+                if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
+                FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                Boxes.Add((string)text.GetValue(f));
+                f.Close();
+            }
+        }
+
+        static IEnumerable<Form> EnumerateForms()
+        {
+            foreach (Form f in Application.OpenForms) yield return f;
+        }
+
+        public static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            do
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            } while (DateTime.Now < end);
+        }
+
+        /// <summary>Pumps until the condition holds or the time is up.</summary>
+        public static bool Until(Func<bool> done, int ms = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!done() && DateTime.Now < end) Pump(20);
+            return done();
+        }
+
+        public static T Find<T>(Form form, string name) where T : class
+        {
+            Control[] found = form.Controls.Find(name, true);
+            if (found.Length > 0) return found[0] as T;
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form) as T;
+        }
+
+        /// <summary>Clicks a button or menu item and returns the texts of the message boxes it showed.</summary>
+        public static string Click(Form form, string name)
+        {
+            Boxes.Clear();
+            object item = Find<object>(form, name);
+            if (item is Button) ((Button)item).PerformClick();
+            else ((ToolStripItem)item).PerformClick();
+            Pump(100);
+            return string.Join("|", Boxes);
+        }
+    }
+}
