@@ -14,19 +14,17 @@ namespace YKTests
     static class Ui
     {
         public static List<string> Boxes = new List<string>();
-        static Timer boxCloser;
 
         public static Form_Main StartMain()
         {
             YKTOP.YKtopInit();
             Form_Main main = new Form_Main();
             main.Show();
-            if (boxCloser == null)
-            {
-                boxCloser = new Timer { Interval = 50 };
-                boxCloser.Tick += (s, e) => CloseBoxes();
-                boxCloser.Start();
-            }
+            //a timer of this thread's message loop closes the message boxes
+            Timer boxCloser = new Timer { Interval = 50 };
+            boxCloser.Tick += (s, e) => CloseBoxes();
+            boxCloser.Start();
+            main.FormClosed += (s, e) => boxCloser.Dispose();
             Pump(200);
             return main;
         }
@@ -65,6 +63,44 @@ namespace YKTests
             return done();
         }
 
+        /// <summary>Starts the main window with the stand-in device's port chosen and opened.</summary>
+        public static Form_Main StartConnected()
+        {
+            Device.Restart();
+            Form_Main main = StartMain();
+            ComboBox com = Find<ComboBox>(main, "cbx_Com");
+            com.SelectedItem = Device.Port;
+            Click(main, "btn_connect");
+            return main;
+        }
+
+        public static void Stop(Form_Main main)
+        {
+            Find<CheckBox>(main, "ckbx_AutoRead").Checked = false;
+            Pump(300);
+            YKTOP.YKRtuMaster.MyComDisconnect();
+            main.Close();
+            main.Dispose();
+        }
+
+        public static string Text(Form form, string name)
+        {
+            return Find<Control>(form, name).Text;
+        }
+
+        /// <summary>Types into a field, after opening the tab pages that hold it as a user would.</summary>
+        public static void Set(Form form, string name, string text)
+        {
+            Open(Find<Control>(form, name)).Text = text;
+        }
+
+        static Control Open(Control control)
+        {
+            for (Control c = control; c != null; c = c.Parent)
+                if (c is TabPage && ((TabControl)c.Parent).SelectedTab != c) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            return control;
+        }
+
         public static T Find<T>(Form form, string name) where T : class
         {
             Control[] found = form.Controls.Find(name, true);
@@ -77,6 +113,7 @@ namespace YKTests
         {
             Boxes.Clear();
             object item = Find<object>(form, name);
+            Open(item as Control);
             if (item is Button) ((Button)item).PerformClick();
             else ((ToolStripItem)item).PerformClick();
             Pump(100);
