@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 using YKTOPLIB;
 using YK_ModbusRtu_N4;
 
@@ -92,6 +93,46 @@ namespace YKTests
         public static void Set(Form form, string name, string text)
         {
             Open(Find<Control>(form, name)).Text = text;
+        }
+
+        /// <summary>
+        /// Fills the fields (text for a TextBox, index for a ComboBox, state for a CheckBox),
+        /// clicks write, clears them, clicks read, and checks that each field shows its value again.
+        /// </summary>
+        public static void RoundTrip(Form form, string write, string read, object[] fields, string written, string readOk)
+        {
+            for (int i = 0; i < fields.Length; i += 2) Fill(form, (string)fields[i], fields[i + 1]);
+            Assert.Equal(written, Click(form, write));
+            for (int i = 0; i < fields.Length; i += 2)
+            {
+                object value = fields[i + 1];
+                Fill(form, (string)fields[i], value is string ? (object)"" : value is int ? (object)-1 : !(bool)value);
+            }
+            Assert.Equal(readOk, Click(form, read));
+            for (int i = 0; i < fields.Length; i += 2)
+            {
+                Control c = Find<Control>(form, (string)fields[i]);
+                object shown = c is ComboBox ? ((ComboBox)c).SelectedIndex : c is CheckBox ? ((CheckBox)c).Checked : (object)c.Text;
+                Assert.True(fields[i + 1].Equals(shown), fields[i] + ": " + shown);
+            }
+        }
+
+        public static void Fill(Form form, string name, object value)
+        {
+            Control c = Open(Find<Control>(form, name));
+            if (c is ComboBox) ((ComboBox)c).SelectedIndex = (int)value;
+            else if (c is CheckBox) ((CheckBox)c).Checked = (bool)value;
+            else c.Text = (string)value;
+        }
+
+        /// <summary>Mouse down, click and mouse up on a control, as a user's click.</summary>
+        public static void UserClick(Form form, string name)
+        {
+            Control c = Open(Find<Control>(form, name));
+            MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, 3, 3, 0);
+            foreach (string on in new[] { "OnMouseDown", "OnClick", "OnMouseUp" })
+                typeof(Control).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { on == "OnClick" ? EventArgs.Empty : e });
+            Pump(100);
         }
 
         static Control Open(Control control)
