@@ -102,7 +102,7 @@ namespace YK_ModbusRtu_N4
                 //复位--------------
                 try
                 {
-                    this.formImport.Close();
+                    this.formImport.Hide();
                     ushort resetData = 0x0001;
                     Byte[] sendtemp = YKRtuMaster.YKrtu_06(
                      YKModbusRtu.devAdd,
@@ -224,7 +224,7 @@ namespace YK_ModbusRtu_N4
             try
             {
                 System.Threading.Thread.Sleep(20);
-                this.formImport.Close();
+                this.formImport.Hide();
                 ushort resetData = 0x0001;
                 Byte[] sendtemp = YKRtuMaster.YKrtu_06(
                  YKModbusRtu.devAdd,
