@@ -96,7 +96,7 @@ namespace YKTests
             CheckBox auto = Ui.Find<CheckBox>(main, "ckbx_AutoRead");
             auto.Checked = true;
             Assert.True(Ui.Until(() => Ui.Text(main, "label_connect_state") == "设备已连接" && Ui.Text(main, "lab_power") == "24"));
-            Ui.Set(main, "txt_Speed_Set", "1500");
+            Ui.Fill(main, "txt_Speed_Set", "1500");
             Ui.Click(main, "btn_write_SPEED");
             Ui.Click(main, "btn_Motor_Run");
             Assert.True(Ui.Until(() => Ui.Text(main, "lab_Run_State") == "运行" && Ui.Text(main, "lab_rotate_speed") == "1500"));
@@ -125,14 +125,14 @@ namespace YKTests
         public void ClearAlarmAndClearPosition()
         {
             Ui.Find<CheckBox>(main, "ckbx_AutoRead").Checked = true;
-            Ui.Set(main, "txt_06_Reg", "0011");
-            Ui.Set(main, "txt_06_Value", "0005");
+            Ui.Fill(main, "txt_06_Reg", "0011");
+            Ui.Fill(main, "txt_06_Value", "0005");
             Ui.Click(main, "btn_06Send");
             Assert.True(Ui.Until(() => Ui.Text(main, "lab_alarm_state") == "正转堵转*过流*"));
             Ui.Click(main, "btn_Clear_Alarm");
             Assert.True(Ui.Until(() => Ui.Text(main, "lab_alarm_state") == "状态正常"));
 
-            Ui.Set(main, "txt_Position_Set", "1234");
+            Ui.Fill(main, "txt_Position_Set", "1234");
             Ui.Click(main, "btn_write_POSITION");
             Ui.Click(main, "btn_Motor_Run");
             Assert.True(Ui.Until(() => Ui.Text(main, "lab_position") == "1234"));

@@ -16,7 +16,7 @@ namespace YKTests
 
         string Explain(Form explain, string frame)
         {
-            Ui.Set(explain, "txt_Cmd", frame);
+            Ui.Fill(explain, "txt_Cmd", frame);
             Ui.Click(explain, "btn_Explain");
             return Ui.Text(explain, "txt_Explain");
         }

@@ -89,12 +89,6 @@ namespace YKTests
             return Find<Control>(form, name).Text;
         }
 
-        /// <summary>Types into a field, after opening the tab pages that hold it as a user would.</summary>
-        public static void Set(Form form, string name, string text)
-        {
-            Open(Find<Control>(form, name)).Text = text;
-        }
-
         /// <summary>
         /// Fills the fields (text for a TextBox, index for a ComboBox, state for a CheckBox),
         /// clicks write, clears them, clicks read, and checks that each field shows its value again.
@@ -117,6 +111,7 @@ namespace YKTests
             }
         }
 
+        /// <summary>Sets a field, after opening the tab pages that hold it as a user would.</summary>
         public static void Fill(Form form, string name, object value)
         {
             Control c = Open(Find<Control>(form, name));
