@@ -43,6 +43,9 @@ namespace YKTests
             Assert.Contains("CRC校验：错误，应为 05 DA", Explain(explain, "01 03 00 50 00 03 05 DB"));
             Assert.Contains("报文太短", Explain(explain, "01 03 00"));
             Assert.Contains("偶数", Explain(explain, "01 03 0"));
+            Assert.Contains("报文错误：只能包含十六进制数字和空格", Explain(explain, "TX: 06 01 0C 00 0"));
+            Assert.Contains("从机地址：1", Explain(explain, "01 03 00 50 00 03 05 DA"));
+            Assert.Contains("无法解析（功能码或长度不符）", Explain(explain, "01 03 00 D9 00"));
 
             explain.Close();
             Assert.False(explain.Visible);
@@ -57,10 +60,12 @@ namespace YKTests
             Form help = Ui.Find<Form_Help>(main, "fmHelp");
             Assert.True(help.Visible);
             Assert.Contains("打开串口", Ui.Text(help, "txt_Help"));
+            Assert.Equal(0, Ui.Find<TextBox>(help, "txt_Help").SelectionLength);
             help.Close();
             Assert.False(help.Visible);
             Ui.Click(main, "帮助ToolStripMenuItem");
             Assert.True(help.Visible);
+            Assert.Equal(0, Ui.Find<TextBox>(help, "txt_Help").SelectionLength);
         }
     }
 }

@@ -26,6 +26,7 @@ namespace YK_ModbusRtu_N4
         public static string Explain(string hex)
         {
             string text = Regex.Replace(hex, @"\s", "");
+            if (!Regex.IsMatch(text, "^[0-9A-Fa-f]*$")) return "报文错误：只能包含十六进制数字和空格";
             if (text.Length % 2 != 0) return "报文错误：十六进制字符个数应为偶数";
             byte[] frame = new byte[text.Length / 2];
             for (int i = 0; i < frame.Length; i++) frame[i] = Convert.ToByte(text.Substring(2 * i, 2), 16);
@@ -42,7 +43,7 @@ namespace YK_ModbusRtu_N4
                 sb.Append("功能码：0x" + func.ToString("X2") + " 异常应答（原功能码0x" + (func & 0x7F).ToString("X2") + "）\r\n");
                 sb.Append("异常码：0x" + frame[2].ToString("X2") + " " + (frame[2] < errCode.Length ? errCode[frame[2]] : "") + "\r\n");
             }
-            else if (func == 0x03 && n == 5 + frame[2])
+            else if (func == 0x03 && frame[2] > 0 && n == 5 + frame[2])
             {
                 sb.Append("功能码：0x03 读寄存器 应答\r\n字节数：" + frame[2] + "\r\n");
                 for (int i = 0; i < frame[2] / 2; i++)
