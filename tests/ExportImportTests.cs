@@ -100,12 +100,15 @@ namespace YKTests
             for (int round = 0; round < 2; round++)
             {
                 YKTOP.YKRtuMaster.YKrtu_10(1, YKRegAdd.IN1_Mode_RegAd, new ushort[] { 3, 1, 1, 2, 9900, 0xFFFB });
+                ushort[] reserved = { 5, 0, 6, 7, 8, 9, 10, 11 };                   //0077-007E, 0078 exported as 0
+                YKTOP.YKRtuMaster.YKrtu_10(1, 0x0077, reserved);
                 Call("expoetFilePath", file, "WriteDataToCVS");
                 ushort[] exported = FromFile(file);
                 YKTOP.YKRtuMaster.YKrtu_06(1, YKRegAdd.dev_Factory_Reset_RegAd, 1);
                 Assert.NotEqual(exported, Config());
                 Call("importFilePath", file, "writeData_CSVToDEV");
                 Assert.Equal(exported, Config());
+                Assert.Equal(reserved, YKTOP.byteToUshort(YKTOP.YKRtuMaster.YKrtu_03(1, 0x0077, 8)));
             }
         }
 

@@ -127,14 +127,14 @@ namespace YK_ModbusRtu_N4
                 Writer.WriteLine("测试方式,;0074,;" + getArr_2[2].ToString() + ",;保留 0 ");
                 Writer.WriteLine("每圈对应的脉冲数,;" + "0075,;" + getArr_2[3].ToString() + ",;范围：1-65535  ");
                 Writer.WriteLine("保留,;" + "0076,;" + getArr_2[4].ToString() + ",;保留  ");
-                Writer.WriteLine("保留,;0077,;" + getArr_2[12].ToString() + ",;保留 ");
+                Writer.WriteLine("保留,;0077,;" + getArr_2[5].ToString() + ",;保留 ");
                 Writer.WriteLine("保留,;0078,;" + "0" + ",;范围：0 1  ");
-                Writer.WriteLine("保留,;0079,;" + getArr_2[6].ToString() + ",;保留 ");
-                Writer.WriteLine("保留,;007A,;" + getArr_2[7].ToString() + ",;保留 ");
-                Writer.WriteLine("保留,;007B,;" + getArr_2[8].ToString() + ",;保留 ");
-                Writer.WriteLine("保留,;007C,;" + getArr_2[9].ToString() + ",;保留 ");
-                Writer.WriteLine("保留,;007D,;" + getArr_2[10].ToString() + ",;保留 ");
-                Writer.WriteLine("保留,;007E,;" + getArr_2[11].ToString() + ",;保留 ");
+                Writer.WriteLine("保留,;0079,;" + getArr_2[7].ToString() + ",;保留 ");
+                Writer.WriteLine("保留,;007A,;" + getArr_2[8].ToString() + ",;保留 ");
+                Writer.WriteLine("保留,;007B,;" + getArr_2[9].ToString() + ",;保留 ");
+                Writer.WriteLine("保留,;007C,;" + getArr_2[10].ToString() + ",;保留 ");
+                Writer.WriteLine("保留,;007D,;" + getArr_2[11].ToString() + ",;保留 ");
+                Writer.WriteLine("保留,;007E,;" + getArr_2[12].ToString() + ",;保留 ");
                 Writer.WriteLine("清除位置,;007F,;" + "0" + ",;保留 0  ");
 
                 Form_Export.pgBar_Export.Value = 9;
