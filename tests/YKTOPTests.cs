@@ -66,6 +66,10 @@ namespace YKTests
             Assert.Equal("1", Leave(YKTOP.text_input_Range_Leave_Asrict, "0", "add"));
             Assert.Equal("1000", Leave(YKTOP.text_input_Range_Leave_Asrict, "5000", "1000"));
             Assert.Equal("7", Leave(YKTOP.text_input_Range_Leave_Asrict, "007", null));
+            Assert.Equal("1000", Leave(YKTOP.text_input_Range_Leave_Asrict, "99999999999", "1000"));
+            Assert.Equal("-", Leave(YKTOP.text_input_SignRange_Leave_Asrict, "-", "100"));
+            Assert.Equal("12", Leave(YKTOP.text_input_SignRange_Leave_Asrict, "1 2", "100"));
+            Assert.Equal("-100", Leave(YKTOP.text_input_SignRange_Leave_Asrict, "--99999999999999999999", "100"));
             Assert.Equal("-100", Leave(YKTOP.text_input_SignRange_Leave_Asrict, "-250", "100"));
             Assert.Equal("1", Leave(YKTOP.text_input_SignRange_Leave_Asrict, "-5", "add"));
         }

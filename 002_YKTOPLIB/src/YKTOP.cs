@@ -287,9 +287,10 @@ namespace YKTOPLIB
 
     public static void text_input_BanCopy_KeyDown(object sender, KeyEventArgs e)
     {
-        // Blocking Ctrl+V keeps pasted text from bypassing the KeyPress filters.
+        // Blocking Ctrl+V keeps pasted text from bypassing the KeyPress filters; only
+        // SuppressKeyPress also drops the key's character, which is what pastes.
         if (e.Control && e.KeyCode == Keys.V)
-            e.Handled = true;
+            e.SuppressKeyPress = true;
     }
 
     public static void text_input_BanCopy_MouseDown(object sender, MouseEventArgs e)
@@ -359,7 +360,8 @@ namespace YKTOPLIB
         // If no digits remain, the box keeps its text unchanged.
         if (filterStr != "")
         {
-            uint num = uint.Parse(filterStr);
+            // Digits beyond the uint range count as its maximum, which the Tag then clamps.
+            if (!uint.TryParse(filterStr, out uint num)) num = uint.MaxValue;
             if (boxTemp.Tag != null)
             {
                 string temp = boxTemp.Tag.ToString();
@@ -388,10 +390,12 @@ namespace YKTOPLIB
         string str = ((TextBox)sender).Text;
         TextBox boxTemp = sender as TextBox;
         //去掉非数字的值
-        string filterStr = Regex.Replace(str, @"[^0-9 \-]", "");
+        // Of what is left, the first number is kept with a minus sign only in front of it, so
+        // "1 2" gives 12, "--5" gives -5, and a lone "-" leaves the box unchanged.
+        string filterStr = Regex.Match(Regex.Replace(str, @"[^0-9\-]", ""), @"-?[0-9]+").Value;
         if (filterStr != "")
         {
-            long num = long.Parse(filterStr);
+            if (!long.TryParse(filterStr, out long num)) num = filterStr[0] == '-' ? long.MinValue : long.MaxValue;
             if (boxTemp.Tag != null)
             {
                 string temp = boxTemp.Tag.ToString();
