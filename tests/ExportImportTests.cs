@@ -70,6 +70,28 @@ namespace YKTests
             Assert.Equal(device.Skip(0x0123 - 0x4E), FromFile(file).Skip(0x0123 - 0x4E));
             Assert.Contains("速度环Kp,;00EB,;2.5,;", File.ReadAllText(file));
             Assert.Contains("运行速度,;010F,;-100000,;", File.ReadAllText(file));
+
+            //a device that answers the first block only: the rows read before the failure stay in the file
+            byte[] block = new byte[3 + 36 + 2];
+            block[0] = 1; block[1] = 3; block[2] = 36;
+            ushort crc = YKModbusRtu.CRC16(block, block.Length - 2);
+            block[39] = (byte)crc; block[40] = (byte)(crc >> 8);
+            var half = Device.Fake("/tmp/yk_half_tty", block);
+            try
+            {
+                ComboBox com = Ui.Find<ComboBox>(main, "cbx_Com");
+                Ui.Click(main, "btn_connect");
+                com.Items.Add("/tmp/yk_half_tty");
+                com.SelectedItem = "/tmp/yk_half_tty";
+                Ui.Click(main, "btn_connect");
+                Call("expoetFilePath", file, "WriteDataToCVS");
+                Assert.Equal("导出失败", Form_Export.lab_Export.Text);
+                Assert.Contains("保留,;005F,;0,;", File.ReadAllText(file));
+            }
+            finally
+            {
+                half.Kill();
+            }
         }
 
         [Fact]
@@ -119,21 +141,25 @@ namespace YKTests
             Ui.Click(main, "btn_IN_Config");
             Assert.Contains("文件路径不能为空", Ui.Text(main, "txt_Record"));
 
-            Call("expoetFilePath", file, "WriteDataToCVS");
+            string spaced = Path.Combine(Path.GetTempPath(), "yk test.conf");
+            Call("expoetFilePath", spaced, "WriteDataToCVS");
             YKTOP.YKRtuMaster.YKrtu_06(1, 0x0054, 55);
             Ui.Click(main, "btn_Motor_Run");
-            Ui.Fill(main, "txt_conf_Add", file);
+            Ui.Fill(main, "txt_conf_Add", spaced);
             Ui.Click(main, "btn_IN_Config");
             string log = Ui.Text(main, "txt_Record");
             Assert.True(log.IndexOf("导入完成") < log.IndexOf("等待设备复位") && log.IndexOf("等待设备复位") < log.IndexOf("启动自动读取"), log);
             Assert.True(Ui.Find<CheckBox>(main, "ckbx_AutoRead").Checked);
-            Assert.Equal(FromFile(file), Config());
+            Assert.Equal(FromFile(spaced), Config());
             Assert.Equal(0, YKTOP.byteToUshort(YKTOP.YKRtuMaster.YKrtu_03(1, YKRegAdd.Motor_Control_State_RegAd, 1))[0]);
         }
 
         [Fact]
         public void FactoryTestDoneWritesBaseValuesAndRestoresTheDevice()
         {
+            Ui.Fill(main, "txt_HardWare", "");
+            Ui.Click(main, "btn_OK");
+            Assert.Contains("版本号不能为空", Ui.Text(main, "txt_Record"));
             YKTOP.YKRtuMaster.YKrtu_06(1, 0x0054, 55);
             Ui.Fill(main, "txt_HardWare", "0203");
             Ui.Fill(main, "txt_SoftWare", "2412");

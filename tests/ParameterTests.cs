@@ -27,7 +27,7 @@ namespace YKTests
         {
             Ui.RoundTrip(main, "btn_CommunicationConfig_Write", "btn_CommunicationConfig_Read", new object[] {
                 "cbx_CommunicationMode", 2, "cbx_Set_br", 5, "cbx_Set_parity", 2, "text_OffLine_Time", "25",
-                "text_485Add", "1", "text_CanID", "7", "ckbx_CANopen", true, "text_Can_HeartBeat", "300" }, Written, ReadOk);
+                "text_485Add", "1", "text_CanID", "7", "cbx_Can_Br", 4, "ckbx_CANopen", true, "text_Can_HeartBeat", "300" }, Written, ReadOk);
             Ui.Fill(main, "text_OffLine_Time", "");
             Assert.Equal("通讯保护时间不能为空！", Ui.Click(main, "btn_CommunicationConfig_Write"));
         }
@@ -195,6 +195,10 @@ namespace YKTests
             Assert.Contains("版本号： 0A0B  批次号： 0C0D", Ui.Text(main, "txt_Record"));
             Ui.Fill(main, "txt_SoftWare", "");
             Assert.Equal("批次号不能为空", Ui.Click(main, "btn_write_BV"));
+            Assert.Equal("", Ui.Click(main, "btn_read_BV"));
+            Ui.Fill(main, "txt_SoftWare", "0C0G");
+            Assert.NotEqual("", Ui.Click(main, "btn_write_BV"));
+            Assert.Equal("", Ui.Click(main, "btn_read_BV"));
         }
     }
 }

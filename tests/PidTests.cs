@@ -109,13 +109,14 @@ namespace YKTests
         {
             Ui.Find<CheckBox>(main, "ckbx_AutoRead").Checked = true;
             Open();
+            Chart chart = Ui.Find<Chart>(pid, "chart_s");
+            Assert.True(Ui.Until(() => chart.Series[1].Points.Count > 0));
+            Assert.Equal(0, chart.Series[1].Points.Last().YValue);
             Ui.Fill(pid, "txtBox_S_Set", "1500");
             Ui.Click(pid, "btn_set_S");
             Ui.Click(pid, "btn_start");
-            Chart chart = Ui.Find<Chart>(pid, "chart_s");
             Assert.True(Ui.Until(() => chart.Series[1].Points.Count > 0 && chart.Series[1].Points.Last().YValue == 1500));
             Assert.Equal(1500, chart.Series[0].Points.Last().YValue);
-            Assert.Equal(0, chart.Series[1].Points.First().YValue);
         }
 
         [Fact]
@@ -133,6 +134,9 @@ namespace YKTests
             Assert.True(Ui.Until(() => y.Maximum >= 200));
             Mouse(chart, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 100, 100, 120));
             Assert.True(y.ScaleView.ViewMaximum < y.Maximum);
+            Mouse(chart, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 100, 100, -120));
+            Mouse(chart, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 100, 100, -120));
+            Assert.True(y.ScaleView.Position < y.Minimum && y.ScaleView.ViewMaximum > y.Maximum);
 
             double before = x.ScaleView.Position;
             Mouse(chart, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 300, 100, 0));

@@ -144,6 +144,7 @@ namespace YK_ModbusRtu_N4
                     sendData[14] = (ushort)(pulse_num >> 16);
                     sendData[15] = (ushort)(pulse_num);
                 }
+                if (cbx_IN1_USE.SelectedIndex < 0) return;
                 sendData[16] = (ushort)cbx_IN1_USE.SelectedIndex;
                 // The request goes to the bus first. The byte frame for the log is built
                 // afterwards from the same address and data, and is used only to display the
@@ -262,6 +263,7 @@ namespace YK_ModbusRtu_N4
                 }
                 // Slot 16 is the last register of the block, so the block length must stay 17 for
                 // it to land on the right address.
+                if (cbx_IN2_USE.SelectedIndex < 0) return;
                 sendData[16] = (ushort)cbx_IN2_USE.SelectedIndex;
                 byte[] receiveData = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd,YKRegAdd.IN2_Mode_RegAd, sendData);
                 byte[] tx_cmd = YKTOP.UshortToByte10TX(YKRegAdd.IN2_Mode_RegAd, sendData);
@@ -365,6 +367,7 @@ namespace YK_ModbusRtu_N4
                     uint a_min = uint.Parse(text);
                     sendData[7] = (ushort)a_min;
                 }
+                if (cbx_IN3_USE.SelectedIndex < 0) return;
                 sendData[16] = (ushort)cbx_IN3_USE.SelectedIndex;
                 byte[] receiveData = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd,YKRegAdd.IN3_Mode_RegAd, sendData);
                 byte[] tx_cmd = YKTOP.UshortToByte10TX(YKRegAdd.IN3_Mode_RegAd, sendData);
@@ -575,13 +578,13 @@ namespace YK_ModbusRtu_N4
                     double power_up = double.Parse(text);
                     // The double is scaled to tenths and cast, which drops any fraction below 0.1.
                     // For example, 24.57 becomes 245.
-                    ushort power_up_temp = (ushort)(power_up * 10);
+                    int power_up_temp = (int)(power_up * 10);
                     if (power_up_temp < 0) power_up_temp = 0;
                     // The upper clamp is 660, which is 66.0 once scaled. Entering 70 sends 660 and
                     // the box then shows 66.
                     if (power_up_temp > 660) power_up_temp = 660;
                     text_PowerUP.Text = (power_up_temp / 10.0) + "";
-                    sendData[1] = power_up_temp;
+                    sendData[1] = (ushort)power_up_temp;
                 }
                 if (text_PowerDown.Text == "")
                 {
@@ -592,12 +595,12 @@ namespace YK_ModbusRtu_N4
                 {
                     string text = System.Text.RegularExpressions.Regex.Replace(text_PowerDown.Text, @"\s", "");
                     double power_dp = double.Parse(text);
-                    ushort power_dp_temp = (ushort)(power_dp * 10);
+                    int power_dp_temp = (int)(power_dp * 10);
                     if (power_dp_temp < 0) power_dp_temp = 0;
                     // The lower voltage limit is capped at 600, which is 60.0.
                     if (power_dp_temp > 600) power_dp_temp = 600;
                     text_PowerDown.Text = (power_dp_temp / 10.0) + "";
-                    sendData[2] = power_dp_temp;
+                    sendData[2] = (ushort)power_dp_temp;
                 }
                 if (text_PowerK.Text == "")
                 {
@@ -610,7 +613,7 @@ namespace YK_ModbusRtu_N4
                     double power_k = double.Parse(text);
                     // K is limited to 9000–11000, which is 0.9 to 1.1. For example, 1.25 becomes
                     // 12500, is clamped to 11000, and then shows as 1.1.
-                    ushort power_k_temp = (ushort)(power_k * 10000);
+                    int power_k_temp = (int)(power_k * 10000);
                     if (power_k_temp < 9000) power_k_temp = 9000;
                     if (power_k_temp > 11000) power_k_temp = 11000;
                     text_PowerK.Text = (power_k_temp / 10000.0) + "";
@@ -658,7 +661,7 @@ namespace YK_ModbusRtu_N4
                     string text = System.Text.RegularExpressions.Regex.Replace(text_TempertureK.Text, @"\s", "");
                     double t_k = double.Parse(text);
                     // The temperature K uses the same 0.9–1.1 window as the voltage K.
-                    ushort t_k_temp = (ushort)(t_k * 10000);
+                    int t_k_temp = (int)(t_k * 10000);
                     if (t_k_temp < 9000) t_k_temp = 9000;
                     if (t_k_temp > 11000) t_k_temp = 11000;
                     text_TempertureK.Text = (t_k_temp / 10000.0) + "";
@@ -691,7 +694,7 @@ namespace YK_ModbusRtu_N4
                 {
                     string text = System.Text.RegularExpressions.Regex.Replace(text_Alarm_I.Text, @"\s", "");
                     double current_max = double.Parse(text);
-                    ushort current_max_temp = (ushort)(current_max * 10);
+                    int current_max_temp = (int)(current_max * 10);
                     if (current_max_temp < 0) current_max_temp = 0;
                     // The alarm current is capped at 600, which is 60.0.
                     if (current_max_temp > 600) current_max_temp = 600;
@@ -707,7 +710,7 @@ namespace YK_ModbusRtu_N4
                 {
                     string text = System.Text.RegularExpressions.Regex.Replace(text_TimesI_Time.Text, @"\s", "");
                     double temp_current = double.Parse(text);
-                    ushort temp_current_temp = (ushort)(temp_current * 10);
+                    int temp_current_temp = (int)(temp_current * 10);
                     if (temp_current_temp < 0) temp_current_temp = 0;
                     // The multiple-current time is capped at 1000, which is 100.0.
                     if (temp_current_temp > 1000) temp_current_temp = 1000;
@@ -725,7 +728,7 @@ namespace YK_ModbusRtu_N4
                     double tiems_i = double.Parse(text);
                     // The multiple is scaled by 100, not 10, and kept between 100 and 200, which
                     // is 1.0 to 2.0. For example, 1.75 goes out as 175.
-                    ushort tiems_i_temp = (ushort)(tiems_i * 100);
+                    int tiems_i_temp = (int)(tiems_i * 100);
                     if (tiems_i_temp < 100) tiems_i_temp = 100;//1
                     if (tiems_i_temp > 200) tiems_i_temp = 200;//2
                     text_TimesI.Text = (tiems_i_temp / 100.0) + "";
@@ -757,11 +760,11 @@ namespace YK_ModbusRtu_N4
                     double power_br = double.Parse(text);
                     // The power protection value uses the same 0–66.0 range as the upper voltage
                     // limit.
-                    ushort power_br_temp = (ushort)(power_br * 10);
+                    int power_br_temp = (int)(power_br * 10);
                     if (power_br_temp < 0) power_br_temp = 0;
                     if (power_br_temp > 660) power_br_temp = 660;
                     text_PowerBringDown.Text = (power_br_temp / 10.0) + "";
-                    sendData[13] = power_br_temp;
+                    sendData[13] = (ushort)power_br_temp;
                 }
                 if (text_LockRotor_I.Text == "")
                 {
@@ -772,7 +775,7 @@ namespace YK_ModbusRtu_N4
                 {
                     string text = System.Text.RegularExpressions.Regex.Replace(text_LockRotor_I.Text, @"\s", "");
                     double LockRotor_I = double.Parse(text);
-                    ushort LockRotor_I_temp = (ushort)(LockRotor_I * 10);
+                    int LockRotor_I_temp = (int)(LockRotor_I * 10);
                     if (LockRotor_I_temp < 0) LockRotor_I_temp = 0;
                     // The locked-rotor current is capped at 600, which is 60.0, the same as the
                     // alarm current.
@@ -789,15 +792,16 @@ namespace YK_ModbusRtu_N4
                 {
                     string text = System.Text.RegularExpressions.Regex.Replace(text_LockRotor_Time.Text, @"\s", "");
                     double LockRotor_Time = double.Parse(text);
-                    ushort LockRotor_Time_temp = (ushort)(LockRotor_Time * 10);
+                    int LockRotor_Time_temp = (int)(LockRotor_Time * 10);
                     if (LockRotor_Time_temp < 0) LockRotor_Time_temp = 0;
                     // The locked-rotor time is capped at 1000, which is 100.0.
                     if (LockRotor_Time_temp > 1000) LockRotor_Time_temp = 1000;
                     text_LockRotor_Time.Text = (LockRotor_Time_temp / 10.0) + "";
                     sendData[15] = (ushort)(LockRotor_Time_temp);
                 }
-                // This is sent as the raw index with no empty check; the read side only accepts
-                // 0–2.
+                // An empty selection exits quietly, as the IN combo boxes do; the read side only
+                // accepts 0–2.
+                if (cbx_text_LockRotor_Action.SelectedIndex < 0) return;
                 sendData[16] = (ushort)cbx_text_LockRotor_Action.SelectedIndex;
                 if (ckbx_LockRotor_Alarm_Enable.Checked) sendData[17] = 1;
                 else sendData[17] = 0;

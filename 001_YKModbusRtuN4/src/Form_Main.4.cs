@@ -137,7 +137,7 @@ namespace YK_ModbusRtu_N4
                 Writer.WriteLine("保留,;007E,;" + getArr_2[12].ToString() + ",;保留 ");
                 Writer.WriteLine("清除位置,;007F,;" + "0" + ",;保留 0  ");
 
-                Form_Export.pgBar_Export.Value = 9;
+                Form_Export.pgBar_Export.Value = 10;
                 Form_Export.lab_Export.Text = "10%";
 
 
@@ -506,7 +506,7 @@ namespace YK_ModbusRtu_N4
                 Writer.WriteLine("保留,;" + "012E" + ",;" + "0" + ",;保留 ");
                 Writer.WriteLine("保留,;" + "012F" + ",;" + "0" + ",;保留 ");
 
-                Form_Export.pgBar_Export.Value = 80;
+                Form_Export.pgBar_Export.Value = 90;
                 Form_Export.lab_Export.Text = "90%";
 
 
@@ -551,8 +551,10 @@ namespace YK_ModbusRtu_N4
             }
             catch (Exception ex)
             {
-                // On any failure the label shows the failure text, and the full exception,
-                // including its stack, goes to the message box.
+                // On any failure the file is closed with the rows written so far, the label shows
+                // the failure text, and the full exception, including its stack, goes to the
+                // message box.
+                Writer.Close();
                 Form_Export.lab_Export.Text = "导出失败";
                 MessageBox.Show("导出失败" + ex.ToString(), "导出错误");
             }

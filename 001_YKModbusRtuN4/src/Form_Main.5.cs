@@ -859,14 +859,20 @@ namespace YK_ModbusRtu_N4
                 YKTOP.YKRtuMaster.readDevAdd();
                 YKTOP.YKRtuMaster.close_Com();
                 YKTOP.YKRtuMaster.MyComConnect();
+                // The button and the locked boxes show the port as open, as btn_connect does.
+                this.LockCbxSelect(true);
+                btn_connect.Text = "关闭串口";
                 // This shows the address readDevAdd stored in YKModbusRtu.devAdd. The same field
                 // addresses every later request.
                 this.txt_add.Text = YKModbusRtu.devAdd.ToString();
             }
             catch (Exception )
             {
-                // The port is closed again on failure, so a half-open port is not left behind.
+                // The port is closed again on failure, so a half-open port is not left behind,
+                // and the button and boxes show it closed.
                 YKTOP.YKRtuMaster.close_Com();
+                this.LockCbxSelect(false);
+                btn_connect.Text = "打开串口";
                 MessageBox.Show("串口通讯错误！！！","E错误");
             }
         }

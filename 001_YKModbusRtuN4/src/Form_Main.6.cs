@@ -12,12 +12,12 @@ namespace YK_ModbusRtu_N4
 
         private void btn_write_BV_Click(object sender, EventArgs e)
         {
+            bool connected = YKModbusRtu.connectFlag;
             try
             {
                 // Auto-read is switched off before the port is disconnected and the base values
                 // are written.
                 ckbx_AutoRead.Checked = false;
-                YKRtuMaster.MyComDisconnect();
                 // Only slots 2 and 4 are filled from the text boxes; the other three words are
                 // sent exactly as written here.
                 ushort[] readBaseVuale = new ushort[] { 0xAAFF, 0x0001, 0xBBCC, 0x0002, 0xDDEE };
@@ -46,9 +46,12 @@ namespace YK_ModbusRtu_N4
                     string text = System.Text.RegularExpressions.Regex.Replace(txt_SoftWare.Text, @"\s", "");
                     readBaseVuale[4] = Convert.ToUInt16(text, 16);
                 }
+                // The port is disconnected only once both boxes are read, so an empty or non-hex
+                // box leaves the connection as it was.
+                YKRtuMaster.MyComDisconnect();
                 YKRtuMaster.setDevBase(readBaseVuale);
-                // The port is reconnected after the write so the commands sent afterwards have an
-                // open port.
+                // The port is reconnected after the write, and after a failed one, so the
+                // commands sent afterwards have an open port.
                 YKRtuMaster.setDevBase_CloseCom();
                 YKRtuMaster.MyComConnect();
                 MessageBox.Show("写入数据成功", "成功提示");
@@ -56,6 +59,7 @@ namespace YK_ModbusRtu_N4
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                if (connected && !YKModbusRtu.connectFlag) try { YKRtuMaster.MyComConnect(); } catch (Exception) { }
             }
 
         }
@@ -80,9 +84,8 @@ namespace YK_ModbusRtu_N4
             }
             else
             {
-                // All whitespace is removed from the path too, so "D:\my conf\a.csv" is used as
-                // "D:\myconf\a.csv".
-                text = System.Text.RegularExpressions.Regex.Replace(txt_conf_Add.Text, @"\s", "");
+                // Only the spaces around the path are removed, so "D:\my conf\a.csv" stays as typed.
+                text = txt_conf_Add.Text.Trim();
                 try
                 {
                     this.importFilePath = text;// 取用路径
@@ -150,11 +153,11 @@ namespace YK_ModbusRtu_N4
         private void btn_OK_Click(object sender, EventArgs e)
         {
             ckbx_AutoRead.Checked = false;
+            bool connected = YKModbusRtu.connectFlag;
 
             System.Threading.Thread.Sleep(500);
             try
             {
-                YKRtuMaster.MyComDisconnect();
                 // Same base-value write as btn_write_BV_Click, but results go to the log box
                 // instead of message boxes.
                 ushort[] readBaseVuale = new ushort[] { 0xAAFF, 0x0001, 0xBBCC, 0x0002, 0xDDEE };
@@ -178,6 +181,7 @@ namespace YK_ModbusRtu_N4
                     string text = System.Text.RegularExpressions.Regex.Replace(txt_SoftWare.Text, @"\s", "");
                     readBaseVuale[4] = Convert.ToUInt16(text, 16);
                 }
+                YKRtuMaster.MyComDisconnect();
                 YKRtuMaster.setDevBase(readBaseVuale);
                 YKRtuMaster.setDevBase_CloseCom();
                 YKRtuMaster.MyComConnect();
@@ -186,6 +190,7 @@ namespace YK_ModbusRtu_N4
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                if (connected && !YKModbusRtu.connectFlag) try { YKRtuMaster.MyComConnect(); } catch (Exception) { }
                 return;
             }
             //写批次号完成

@@ -618,8 +618,8 @@ namespace YK_ModbusRtu_N4
                 // The request and response are passed to writeCmdUI before the values are used.
                 writeCmdUI(cb, cb_write);
 
-                // The fields used below sit at register offsets 0 to 5, 8, 11 and 12. Offsets 6,
-                // 7, 9 and 10 are read but not shown.
+                // The fields used below sit at register offsets 0 to 5 and 8 to 12. Offsets 6 and
+                // 7 are read but not shown.
                 ushort[] cb_write_change = YKTOP.byteToUshort(cb_write);
                 //读取成功根据读取值更新参数界面，将
                 if (cb_write_change[0] >= 0 && cb_write_change[0] <= 2)
@@ -647,6 +647,11 @@ namespace YK_ModbusRtu_N4
                 text_485Add.Text = cb_write_change[5].ToString();
 
                 text_CanID.Text = cb_write_change[8].ToString();
+
+                // The CAN baud rate sits at offsets 9 and 10 the same way; only a listed rate
+                // selects an item.
+                string canBr = ((cb_write_change[9] << 16) + cb_write_change[10]).ToString();
+                if (cbx_Can_Br.Items.Contains(canBr)) cbx_Can_Br.SelectedItem = canBr;
 
                 // Only a value of exactly 1 ticks CANopen. Any other value clears it.
                 if (cb_write_change[11] == 1) ckbx_CANopen.Checked = true;

@@ -132,7 +132,7 @@ namespace YK_ModbusRtu_N4
                             break;
                         case -3:
                             temp.ChartAreas[0].AxisX.Interval = 2;
-                            temp.ChartAreas["ChartArea1"].AxisX.ScaleView.Size = 15000;
+                            temp.ChartAreas["ChartArea1"].AxisX.ScaleView.Size = 12500;
                             break;
                         case -4:
                             temp.ChartAreas[0].AxisX.Interval = 2;
@@ -211,30 +211,31 @@ namespace YK_ModbusRtu_N4
                     else if (chartZoom_I_Y == -1)
                     {
                         // Negative levels zoom out beyond the axis range by setting position and
-                        // size directly. For example, with Minimum 0 and Maximum 20, level -1
-                        // gives position 10 and size 40.
-                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 2);
+                        // size directly, keeping the middle of the range in the middle of the
+                        // view. For example, with Minimum 0 and Maximum 20, level -1 gives
+                        // position -10 and size 40.
+                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 2 - (temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 1);
                         // The cast to long truncates. For example, a range of 0 to 5 at level -1
-                        // gives position 2 rather than 2.5. A range narrower than 1 becomes a size
+                        // gives position -2 rather than -2.5. A range narrower than 1 becomes a size
                         // of 0.
                         temp.ChartAreas[0].AxisY.ScaleView.Size = (long)((temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 2);
                     }
                     else if (chartZoom_I_Y == -2)
                     {
-                        // Each further level divides the sum of Maximum and Minimum by a larger
-                        // factor (4, 6, 8) and multiplies the span by that same factor. For
-                        // example, with 0 to 20, level -2 gives position 5 and size 80.
-                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 4);
+                        // Each further level multiplies the span by a larger factor (4, 6, 8)
+                        // around the same middle. For example, with 0 to 20, level -2 gives
+                        // position -30 and size 80.
+                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 2 - (temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 2);
                         temp.ChartAreas[0].AxisY.ScaleView.Size = (long)((temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 4);
                     }
                     else if (chartZoom_I_Y == -3)
                     {
-                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 6);
+                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 2 - (temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 3);
                         temp.ChartAreas[0].AxisY.ScaleView.Size = (long)((temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 6);
                     }
                     else if (chartZoom_I_Y == -4)
                     {
-                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 8);
+                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 2 - (temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 4);
                         temp.ChartAreas[0].AxisY.ScaleView.Size = (long)((temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 8);
                     }
                 }
@@ -283,22 +284,22 @@ namespace YK_ModbusRtu_N4
                     }
                     else if (chartZoom_I_Y == -1)
                     {
-                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 2);
+                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 2 - (temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 1);
                         temp.ChartAreas[0].AxisY.ScaleView.Size = (long)((temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 2);
                     }
                     else if (chartZoom_I_Y == -2)
                     {
-                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 4);
+                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 2 - (temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 2);
                         temp.ChartAreas[0].AxisY.ScaleView.Size = (long)((temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 4);
                     }
                     else if (chartZoom_I_Y == -3)
                     {
-                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 6);
+                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 2 - (temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 3);
                         temp.ChartAreas[0].AxisY.ScaleView.Size = (long)((temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 6);
                     }
                     else if (chartZoom_I_Y == -4)
                     {
-                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 8);
+                        temp.ChartAreas[0].AxisY.ScaleView.Position = (long)((temp.ChartAreas[0].AxisY.Maximum + temp.ChartAreas[0].AxisY.Minimum) / 2 - (temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 4);
                         temp.ChartAreas[0].AxisY.ScaleView.Size = (long)((temp.ChartAreas[0].AxisY.Maximum - temp.ChartAreas[0].AxisY.Minimum) * 8);
                     }
                 }

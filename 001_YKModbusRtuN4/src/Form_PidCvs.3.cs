@@ -147,7 +147,7 @@ namespace YK_ModbusRtu_N4
                             break;
                         case -3:
                             chart2D.ChartAreas[0].AxisX.Interval = 2;
-                            chart2D.ChartAreas["ChartArea1"].AxisX.ScaleView.Size = 15000;
+                            chart2D.ChartAreas["ChartArea1"].AxisX.ScaleView.Size = 12500;
                             break;
                         case -4:
                             chart2D.ChartAreas[0].AxisX.Interval = 2;
@@ -231,11 +231,11 @@ namespace YK_ModbusRtu_N4
                     }
                     else if (chartZoom_S_Y == -1)
                     {
-                        // Negative levels widen the view instead. The cast applies to the sum
-                        // before dividing, so this is integer division. With Minimum 0 and Maximum
-                        // 100, level -1 gives Position 50 and Size 200. With Minimum -3 and
-                        // Maximum 0, Position is -1.
-                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 2;
+                        // Negative levels widen the view around the middle of the range instead.
+                        // The casts apply before dividing, so this is integer division. With
+                        // Minimum 0 and Maximum 100, level -1 gives Position -50 and Size 200.
+                        // With Minimum -3 and Maximum 0, Position is -4.
+                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 2 - (long)(chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 1;
                         // Any fraction in the width is cut by the cast, so a range below 0.5
                         // becomes a size of 0.
                         chart2D.ChartAreas[0].AxisY.ScaleView.Size = (long)((chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 2);
@@ -243,22 +243,21 @@ namespace YK_ModbusRtu_N4
                     }
                     else if (chartZoom_S_Y == -2)
                     {
-                        // The divisor and multiplier grow with the level: 4 at -2, 6 at -3 and 8
-                        // at -4. With Minimum 0 and Maximum 100, level -2 gives Position 25 and
-                        // Size 400.
-                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 4;
+                        // The multiplier grows with the level: 4 at -2, 6 at -3 and 8 at -4. With
+                        // Minimum 0 and Maximum 100, level -2 gives Position -150 and Size 400.
+                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 2 - (long)(chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 2;
                         chart2D.ChartAreas[0].AxisY.ScaleView.Size = (long)((chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 4);
 
                     }
                     else if (chartZoom_S_Y == -3)
                     {
-                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 6;
+                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 2 - (long)(chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 3;
                         chart2D.ChartAreas[0].AxisY.ScaleView.Size = (long)((chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 6);
 
                     }
                     else if (chartZoom_S_Y == -4)
                     {
-                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 8;
+                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 2 - (long)(chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 4;
                         chart2D.ChartAreas[0].AxisY.ScaleView.Size = (long)((chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 8);
 
                     }
@@ -316,26 +315,26 @@ namespace YK_ModbusRtu_N4
                     else if (chartZoom_S_Y == -1)
                     {
                         // Same truncating integer arithmetic as in the forward branch. With
-                        // Minimum 0 and Maximum 100, Position is 50 and Size is 200.
-                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 2;
+                        // Minimum 0 and Maximum 100, Position is -50 and Size is 200.
+                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 2 - (long)(chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 1;
                         chart2D.ChartAreas[0].AxisY.ScaleView.Size = (long)((chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 2);
 
                     }
                     else if (chartZoom_S_Y == -2)
                     {
-                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 4;
+                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 2 - (long)(chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 2;
                         chart2D.ChartAreas[0].AxisY.ScaleView.Size = (long)((chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 4);
 
                     }
                     else if (chartZoom_S_Y == -3)
                     {
-                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 6;
+                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 2 - (long)(chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 3;
                         chart2D.ChartAreas[0].AxisY.ScaleView.Size = (long)((chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 6);
 
                     }
                     else if (chartZoom_S_Y == -4)
                     {
-                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 8;
+                        chart2D.ChartAreas[0].AxisY.ScaleView.Position = (long)(chart2D.ChartAreas[0].AxisY.Maximum + chart2D.ChartAreas[0].AxisY.Minimum) / 2 - (long)(chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 4;
                         chart2D.ChartAreas[0].AxisY.ScaleView.Size = (long)((chart2D.ChartAreas[0].AxisY.Maximum - chart2D.ChartAreas[0].AxisY.Minimum) * 8);
 
                     }

@@ -243,27 +243,28 @@ namespace YK_ModbusRtu_N4
                     }
                     else if (chartZoom_P_Y == -1)
                     {
-                        // Negative levels zoom out. Position is (Maximum + Minimum) divided by 2k,
-                        // and Size is (Maximum - Minimum) times 2k, where k is the level's
-                        // magnitude. Both are truncated to whole numbers. For example, with
-                        // Minimum 0 and Maximum 1000, level -1 gives position 500 and size 2000,
-                        // and level -4 gives position 125 and size 8000.
-                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 2);
+                        // Negative levels zoom out around the middle of the range. Size is
+                        // (Maximum - Minimum) times 2k, where k is the level's magnitude, and
+                        // Position is the middle less half of that. Both are truncated to whole
+                        // numbers. For example, with Minimum 0 and Maximum 1000, level -1 gives
+                        // position -500 and size 2000, and level -4 gives position -3500 and
+                        // size 8000.
+                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 2 - (mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 1);
                         mychart.ChartAreas[0].AxisY.ScaleView.Size = (long)((mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 2);
                     }
                     else if (chartZoom_P_Y == -2)
                     {
-                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 4);
+                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 2 - (mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 2);
                         mychart.ChartAreas[0].AxisY.ScaleView.Size = (long)((mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 4);
                     }
                     else if (chartZoom_P_Y == -3)
                     {
-                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 6);
+                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 2 - (mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 3);
                         mychart.ChartAreas[0].AxisY.ScaleView.Size = (long)((mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 6);
                     }
                     else if (chartZoom_P_Y == -4)
                     {
-                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 8);
+                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 2 - (mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 4);
                         mychart.ChartAreas[0].AxisY.ScaleView.Size = (long)((mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 8);
                     }
                 }
@@ -319,22 +320,22 @@ namespace YK_ModbusRtu_N4
                     {
                         // These values are derived from Minimum and Maximum each time, not from
                         // the current view, so repeated notches do not compound.
-                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 2);
+                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 2 - (mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 1);
                         mychart.ChartAreas[0].AxisY.ScaleView.Size = (long)((mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 2);
                     }
                     else if (chartZoom_P_Y == -2)
                     {
-                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 4);
+                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 2 - (mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 2);
                         mychart.ChartAreas[0].AxisY.ScaleView.Size = (long)((mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 4);
                     }
                     else if (chartZoom_P_Y == -3)
                     {
-                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 6);
+                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 2 - (mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 3);
                         mychart.ChartAreas[0].AxisY.ScaleView.Size = (long)((mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 6);
                     }
                     else if (chartZoom_P_Y == -4)
                     {
-                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 8);
+                        mychart.ChartAreas[0].AxisY.ScaleView.Position = (long)((mychart.ChartAreas[0].AxisY.Maximum + mychart.ChartAreas[0].AxisY.Minimum) / 2 - (mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 4);
                         mychart.ChartAreas[0].AxisY.ScaleView.Size = (long)((mychart.ChartAreas[0].AxisY.Maximum - mychart.ChartAreas[0].AxisY.Minimum) * 8);
                     }
                 }
