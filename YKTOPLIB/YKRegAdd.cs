@@ -35,7 +35,7 @@ namespace YKModbusRtuLIB
         public static readonly ushort Motor_Control_PWM_RegAd = 0x010D;
         public static readonly ushort Motor_Control_I_RegAd = 0x010E;
         public static readonly ushort Motor_Control_Speed_RegAd = 0x010F;
-        public static readonly ushort Motor_Contorl_P_RegAd = 0x0111;
+        public static readonly ushort Motor_Control_P_RegAd = 0x0111;
         public static readonly ushort Mode_Start_RegAd = 0x0114;
         public static readonly ushort Mode_Default_PWM_F_RegAd = 0x0115;
         public static readonly ushort P_Auto_Compute_Range_RegAd = 0x0130;

@@ -15,22 +15,22 @@ namespace YK_ModbusRtu_N4
         /// <summary>
         /// Reads the driver's parameter registers in fifteen fixed Modbus function-03 blocks, from
         /// 0x004E to 0x013F. Each block's values are written as one row per register address to
-        /// expoetFilePath. Rows must stay in ascending address order, with every address from
+        /// exportFilePath. Rows must stay in ascending address order, with every address from
         /// 0x004E to 0x013F listed once. A parameter that spans two registers gets one row,
         /// labelled with its first address, and the next row skips ahead by two. Progress is pushed
         /// to the export window after each block. Any exception during reading or writing is caught
         /// below and reported in a message box.
         /// </summary>
-        void WriteDataToCVS()
+        void WriteDataToCSV()
         {
             //创建一个csv文件
-            FileStream fileStream = new FileStream(expoetFilePath, FileMode.Create, FileAccess.Write);
+            FileStream fileStream = new FileStream(exportFilePath, FileMode.Create, FileAccess.Write);
             // The file is written as UTF-8 because the names and descriptions are Chinese text.
             // FileMode.Create truncates an existing file, so a failed export still replaces the
             // old contents.
             StreamWriter Writer = new StreamWriter(fileStream, Encoding.UTF8);
             //导出到csv中
-            if (!File.Exists(expoetFilePath))
+            if (!File.Exists(exportFilePath))
             {
                 throw new FileNotFoundException("CSV文件未找到！");
             }
@@ -50,8 +50,8 @@ namespace YK_ModbusRtu_N4
                 ushort[] getArr_General = YKTOP.byteToUshort(returnRead);
 
                 //单个寄存器组成一个int
-                int aab = ((getArr_General[3] << 16) + (getArr_General[4]));
-                string date_baud = aab.ToString();
+                int baudRate = ((getArr_General[3] << 16) + (getArr_General[4]));
+                string date_baud = baudRate.ToString();
 
                 // Header row. Every field is followed by ",;", so each row reads name ,; address
                 // ,; value ,; note. The address column is hex text with no 0x prefix, and readers

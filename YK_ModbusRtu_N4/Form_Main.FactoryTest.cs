@@ -20,7 +20,7 @@ namespace YK_ModbusRtu_N4
                 ckbx_AutoRead.Checked = false;
                 // Only slots 2 and 4 are filled from the text boxes; the other three words are
                 // sent exactly as written here.
-                ushort[] readBaseVuale = new ushort[] { 0xAAFF, 0x0001, 0xBBCC, 0x0002, 0xDDEE };
+                ushort[] baseValue = new ushort[] { 0xAAFF, 0x0001, 0xBBCC, 0x0002, 0xDDEE };
                 // Only an exactly empty box is caught here; a box holding just spaces passes and
                 // reaches the hex conversion.
                 if (txt_HardWare.Text == "")
@@ -34,7 +34,7 @@ namespace YK_ModbusRtu_N4
                    // Whitespace is stripped and the rest is read as hex, so "12 34" becomes 0x1234
                    // (4660). Non-hex text or a value above FFFF throws, and the catch below shows
                    // the message.
-                   readBaseVuale[2] =Convert.ToUInt16(text, 16) ;
+                   baseValue[2] =Convert.ToUInt16(text, 16) ;
                 }
                 if (txt_SoftWare.Text == "")
                 {
@@ -44,12 +44,12 @@ namespace YK_ModbusRtu_N4
                 else
                 {
                     string text = System.Text.RegularExpressions.Regex.Replace(txt_SoftWare.Text, @"\s", "");
-                    readBaseVuale[4] = Convert.ToUInt16(text, 16);
+                    baseValue[4] = Convert.ToUInt16(text, 16);
                 }
                 // The port is disconnected only once both boxes are read, so an empty or non-hex
                 // box leaves the connection as it was.
                 YKRtuMaster.MyComDisconnect();
-                YKRtuMaster.setDevBase(readBaseVuale);
+                YKRtuMaster.setDevBase(baseValue);
                 // The port is reconnected after the write, and after a failed one, so the
                 // commands sent afterwards have an open port.
                 YKRtuMaster.setDevBase_CloseCom();
@@ -107,13 +107,13 @@ namespace YK_ModbusRtu_N4
                 {
                     this.formImport.Hide();
                     ushort resetData = 0x0001;
-                    Byte[] sendtemp = YKRtuMaster.YKrtu_06(
+                    Byte[] rx = YKRtuMaster.YKrtu_06(
                      YKModbusRtu.devAdd,
                      YKRegAdd.dev_Reset_RegAd,
                      resetData);
                     // Function code 06 followed by the register address and the value, high byte
                     // first; resetData 0x0001 gives 0x00, 0x01.
-                    Byte[] sendtemp1 = new Byte[]{
+                    Byte[] cmd = new Byte[]{
                     0x06, 
 
                     (Byte) (YKRegAdd.dev_Reset_RegAd >> 8),//高位
@@ -121,7 +121,7 @@ namespace YK_ModbusRtu_N4
 
                      (Byte)(resetData >> 8),//高位
                     (Byte)(resetData ) };//低位
-                    this.writeCmdUI(sendtemp1, sendtemp);
+                    this.writeCmdUI(cmd, rx);
                     this.txt_Record.Text += "   ----等待设备复位------\r\n\r\n";
                 }
                 catch (Exception)
@@ -160,7 +160,7 @@ namespace YK_ModbusRtu_N4
             {
                 // Same base-value write as btn_write_BV_Click, but results go to the log box
                 // instead of message boxes.
-                ushort[] readBaseVuale = new ushort[] { 0xAAFF, 0x0001, 0xBBCC, 0x0002, 0xDDEE };
+                ushort[] baseValue = new ushort[] { 0xAAFF, 0x0001, 0xBBCC, 0x0002, 0xDDEE };
                 if (txt_HardWare.Text == "")
                 {
                     this.txt_Record.Text += "   ***版本号不能为空***********\r\n\r\n";
@@ -169,7 +169,7 @@ namespace YK_ModbusRtu_N4
                 else
                 {
                     string text = System.Text.RegularExpressions.Regex.Replace(txt_HardWare.Text, @"\s", "");
-                    readBaseVuale[2] = Convert.ToUInt16(text, 16);
+                    baseValue[2] = Convert.ToUInt16(text, 16);
                 }
                 if (txt_SoftWare.Text == "")
                 {
@@ -179,10 +179,10 @@ namespace YK_ModbusRtu_N4
                 else
                 {
                     string text = System.Text.RegularExpressions.Regex.Replace(txt_SoftWare.Text, @"\s", "");
-                    readBaseVuale[4] = Convert.ToUInt16(text, 16);
+                    baseValue[4] = Convert.ToUInt16(text, 16);
                 }
                 YKRtuMaster.MyComDisconnect();
-                YKRtuMaster.setDevBase(readBaseVuale);
+                YKRtuMaster.setDevBase(baseValue);
                 YKRtuMaster.setDevBase_CloseCom();
                 YKRtuMaster.MyComConnect();
                 this.txt_Record.Text += "   -----版本号、批次号写入成功--------------\r\n\r\n";
@@ -204,11 +204,11 @@ namespace YK_ModbusRtu_N4
                 // first two returns before the later commands are sent.
                 System.Threading.Thread.Sleep(20);
                 ushort resetData = 0x0001;
-                Byte[] sendtemp = YKRtuMaster.YKrtu_06(
+                Byte[] rx = YKRtuMaster.YKrtu_06(
                  YKModbusRtu.devAdd,
                  YKRegAdd.dev_Factory_Reset_RegAd,
                  resetData);
-                Byte[] sendtemp1 = new Byte[]{
+                Byte[] cmd = new Byte[]{
                     0x06, 
 
                     (Byte) (YKRegAdd.dev_Factory_Reset_RegAd >> 8),//高位
@@ -216,7 +216,7 @@ namespace YK_ModbusRtu_N4
 
                      (Byte)(resetData >> 8),//高位
                     (Byte)(resetData ) };//低位
-                this.writeCmdUI(sendtemp1, sendtemp);
+                this.writeCmdUI(cmd, rx);
                 this.txt_Record.Text += "   -----发送恢复出厂设置-------------\r\n\r\n";
             }
             catch (Exception)
@@ -231,11 +231,11 @@ namespace YK_ModbusRtu_N4
                 System.Threading.Thread.Sleep(20);
                 this.formImport.Hide();
                 ushort resetData = 0x0001;
-                Byte[] sendtemp = YKRtuMaster.YKrtu_06(
+                Byte[] rx = YKRtuMaster.YKrtu_06(
                  YKModbusRtu.devAdd,
                  YKRegAdd.dev_Reset_RegAd,
                  resetData);
-                Byte[] sendtemp1 = new Byte[]{
+                Byte[] cmd = new Byte[]{
                     0x06, 
 
                     (Byte) (YKRegAdd.dev_Reset_RegAd >> 8),//高位
@@ -243,7 +243,7 @@ namespace YK_ModbusRtu_N4
 
                      (Byte)(resetData >> 8),//高位
                     (Byte)(resetData ) };//低位
-                this.writeCmdUI(sendtemp1, sendtemp);
+                this.writeCmdUI(cmd, rx);
                 this.txt_Record.Text += "   ----设置复位成功------\r\n\r\n";
                 this.txt_Record.Text += "   ----★★★------\r\n\r\n";
 

@@ -23,13 +23,13 @@ namespace YK_ModbusRtu_N4
             //文件保存路径
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                // The chosen path is kept in a field so that WriteDataToCVS can read it without
+                // The chosen path is kept in a field so that WriteDataToCSV can read it without
                 // taking a parameter.
-                expoetFilePath = saveFileDialog1.FileName;
+                exportFilePath = saveFileDialog1.FileName;
                 saveFileDialog1.Dispose();
 
                 //写入参数到CSV
-                WriteDataToCVS();
+                WriteDataToCSV();
             }
         }
 
@@ -141,64 +141,64 @@ namespace YK_ModbusRtu_N4
                 this.formImport.Show();
 
                 //功能模式
-                UInt16[] regVal88 = new UInt16[18];
+                UInt16[] regVal78 = new UInt16[18];
                 // The array index is written as (register number - 1), so each line reads as the
                 // 1-based position within the block. Each array length must equal the number of
                 // registers the block covers, because the whole array goes out in one write.
-                regVal88[1 - 1] = UInt16.Parse(str[1]);
-                regVal88[2 - 1] = UInt16.Parse(str[2]);
-                regVal88[3 - 1] = UInt16.Parse(str[3]);
+                regVal78[1 - 1] = UInt16.Parse(str[1]);
+                regVal78[2 - 1] = UInt16.Parse(str[2]);
+                regVal78[3 - 1] = UInt16.Parse(str[3]);
                 // A 32-bit value takes two registers, high word first. For example, 70000
                 // (0x00011170) is sent as 0x0001 and then 0x1170, and -1 is sent as 0xFFFF,
                 // 0xFFFF.
                 int tempVal = Int32.Parse(str[4]);
-                regVal88[4 - 1] = (UInt16)(tempVal >> 16);
-                regVal88[5 - 1] = (UInt16)(tempVal);
+                regVal78[4 - 1] = (UInt16)(tempVal >> 16);
+                regVal78[5 - 1] = (UInt16)(tempVal);
 
-                regVal88[6 - 1] = UInt16.Parse(str[5]);
-                regVal88[7 - 1] = UInt16.Parse(str[6]);
-                regVal88[8 - 1] = UInt16.Parse(str[7]);
-                regVal88[9 - 1] = UInt16.Parse(str[8]);
-                regVal88[10 - 1] = UInt16.Parse(str[9]);
-                regVal88[11 - 1] = UInt16.Parse(str[10]);
-                regVal88[12 - 1] = UInt16.Parse(str[11]);
-                regVal88[13 - 1] = UInt16.Parse(str[12]);
-                regVal88[14 - 1] = UInt16.Parse(str[13]);
-                regVal88[15 - 1] = UInt16.Parse(str[14]);
-                regVal88[16 - 1] = UInt16.Parse(str[15]);
-                regVal88[17 - 1] = UInt16.Parse(str[16]);
-                regVal88[18 - 1] = UInt16.Parse(str[17]);
+                regVal78[6 - 1] = UInt16.Parse(str[5]);
+                regVal78[7 - 1] = UInt16.Parse(str[6]);
+                regVal78[8 - 1] = UInt16.Parse(str[7]);
+                regVal78[9 - 1] = UInt16.Parse(str[8]);
+                regVal78[10 - 1] = UInt16.Parse(str[9]);
+                regVal78[11 - 1] = UInt16.Parse(str[10]);
+                regVal78[12 - 1] = UInt16.Parse(str[11]);
+                regVal78[13 - 1] = UInt16.Parse(str[12]);
+                regVal78[14 - 1] = UInt16.Parse(str[13]);
+                regVal78[15 - 1] = UInt16.Parse(str[14]);
+                regVal78[16 - 1] = UInt16.Parse(str[15]);
+                regVal78[17 - 1] = UInt16.Parse(str[16]);
+                regVal78[18 - 1] = UInt16.Parse(str[17]);
                 // This writes 18 registers starting at address 78, so it covers 78 to 95.
-                YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, 78, regVal88); 
+                YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, 78, regVal78); 
                 Form_Import.pgBar_Export.Value = 5;
                 Form_Import.lab_Export.Text = "5%";
 
                 //保护模式
-                UInt16[] regVal99 = new UInt16[18];
-                regVal99[1 - 1] = UInt16.Parse(str[18]);
-                regVal99[2 - 1] = UInt16.Parse(str[19]);
-                regVal99[3 - 1] = UInt16.Parse(str[20]);
-                regVal99[4 - 1] = UInt16.Parse(str[21]);
+                UInt16[] regVal96 = new UInt16[18];
+                regVal96[1 - 1] = UInt16.Parse(str[18]);
+                regVal96[2 - 1] = UInt16.Parse(str[19]);
+                regVal96[3 - 1] = UInt16.Parse(str[20]);
+                regVal96[4 - 1] = UInt16.Parse(str[21]);
                 // Parsing as Int32 and then casting lets a negative value in the file wrap into
                 // the register. For example, -5 becomes 65531, where UInt16.Parse would reject it.
-                regVal99[5 - 1] = (UInt16)Int32.Parse(str[22]);
-                regVal99[6 - 1] = UInt16.Parse(str[23]);
-                regVal99[7 - 1] = UInt16.Parse(str[24]);
-                regVal99[8 - 1] = (UInt16)Int32.Parse(str[25]);
-                regVal99[9 - 1] = UInt16.Parse(str[26]);
-                regVal99[10 - 1] = UInt16.Parse(str[27]);
-                regVal99[11 - 1] = UInt16.Parse(str[28]);
-                regVal99[12 - 1] = UInt16.Parse(str[29]);
-                regVal99[13 - 1] = UInt16.Parse(str[30]);
-                regVal99[14 - 1] = UInt16.Parse(str[31]);
+                regVal96[5 - 1] = (UInt16)Int32.Parse(str[22]);
+                regVal96[6 - 1] = UInt16.Parse(str[23]);
+                regVal96[7 - 1] = UInt16.Parse(str[24]);
+                regVal96[8 - 1] = (UInt16)Int32.Parse(str[25]);
+                regVal96[9 - 1] = UInt16.Parse(str[26]);
+                regVal96[10 - 1] = UInt16.Parse(str[27]);
+                regVal96[11 - 1] = UInt16.Parse(str[28]);
+                regVal96[12 - 1] = UInt16.Parse(str[29]);
+                regVal96[13 - 1] = UInt16.Parse(str[30]);
+                regVal96[14 - 1] = UInt16.Parse(str[31]);
 
-                regVal99[15 - 1] = UInt16.Parse(str[32]);
-                regVal99[16 - 1] = UInt16.Parse(str[33]);
-                regVal99[17 - 1] = UInt16.Parse(str[34]);
-                regVal99[18 - 1] = UInt16.Parse(str[35]);
+                regVal96[15 - 1] = UInt16.Parse(str[32]);
+                regVal96[16 - 1] = UInt16.Parse(str[33]);
+                regVal96[17 - 1] = UInt16.Parse(str[34]);
+                regVal96[18 - 1] = UInt16.Parse(str[35]);
                 // The rows continue where the previous block stopped: rows 18 to 35 here. Changing
                 // a block's length shifts every later row index.
-                YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.dev_EnableAlarmStop_RegAd, regVal99); 
+                YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.dev_EnableAlarmStop_RegAd, regVal96); 
                 Form_Import.pgBar_Export.Value = 10;
                 Form_Import.lab_Export.Text = "10%";
 
@@ -237,15 +237,15 @@ namespace YK_ModbusRtu_N4
                 Int32 tempInt32 = Int32.Parse(str[58]);
                 regVal128[9 - 1] = (UInt16)(tempInt32 >> 16);
                 regVal128[10 - 1] = (UInt16)tempInt32;
-                Int32 tempInt32_ = Int32.Parse(str[59]);
-                regVal128[11 - 1] = (UInt16)(tempInt32_ >> 16);
-                regVal128[12 - 1] = (UInt16)tempInt32_;
+                Int32 IN1_PulseF_MIN = Int32.Parse(str[59]);
+                regVal128[11 - 1] = (UInt16)(IN1_PulseF_MIN >> 16);
+                regVal128[12 - 1] = (UInt16)IN1_PulseF_MIN;
 
                 regVal128[13 - 1] = UInt16.Parse(str[60]);
                 regVal128[14 - 1] = UInt16.Parse(str[61]);
-                Int32 tempInt32__ = Int32.Parse(str[62]);
-                regVal128[15 - 1] = (UInt16)(tempInt32__ >> 16);
-                regVal128[16 - 1] = (UInt16)tempInt32__;
+                Int32 IN1_PulseNUM = Int32.Parse(str[62]);
+                regVal128[15 - 1] = (UInt16)(IN1_PulseNUM >> 16);
+                regVal128[16 - 1] = (UInt16)IN1_PulseNUM;
                 regVal128[17 - 1] = UInt16.Parse(str[63]);
                 regVal128[18 - 1] = UInt16.Parse(str[64]);
                 regVal128[19 - 1] = UInt16.Parse(str[65]);
@@ -335,9 +335,9 @@ namespace YK_ModbusRtu_N4
                 regVal201[6 - 1] = UInt16.Parse(str[125]);
                 // Row 126 is a 32-bit value split across registers 7 and 8, so the 16 registers
                 // here use rows 120 to 134.
-                Int32 tempInt32___ = Int32.Parse(str[126]);
-                regVal201[7 - 1] = (UInt16)(tempInt32___ >> 16);
-                regVal201[8 - 1] = (UInt16)tempInt32___;
+                Int32 Max_Run_time = Int32.Parse(str[126]);
+                regVal201[7 - 1] = (UInt16)(Max_Run_time >> 16);
+                regVal201[8 - 1] = (UInt16)Max_Run_time;
 
                 regVal201[9 - 1] = UInt16.Parse(str[127]);
                 regVal201[10 - 1] = UInt16.Parse(str[128]);
@@ -441,14 +441,14 @@ namespace YK_ModbusRtu_N4
                 // Rows 178 and 179 are parsed as Int32 but sent as a single register. Only the low
                 // 16 bits reach the device, so 65537 becomes 1.
                 regVal265[5 - 1] = (UInt16)tempInt32;
-                Int32 tempInt32__4 = Int32.Parse(str[179]);
-                regVal265[6 - 1] = (UInt16)tempInt32__4;
-                Int32 tempInt32____ = Int32.Parse(str[180]);
-                regVal265[7 - 1] = (UInt16)(tempInt32____ >> 16);
-                regVal265[8 - 1] = (UInt16)tempInt32____;
-                Int32 tempInt32_____ = Int32.Parse(str[181]);
-                regVal265[9 - 1] = (UInt16)(tempInt32_____ >> 16);
-                regVal265[10 - 1] = (UInt16)tempInt32_____;
+                Int32 Run_I = Int32.Parse(str[179]);
+                regVal265[6 - 1] = (UInt16)Run_I;
+                Int32 Run_Speed = Int32.Parse(str[180]);
+                regVal265[7 - 1] = (UInt16)(Run_Speed >> 16);
+                regVal265[8 - 1] = (UInt16)Run_Speed;
+                Int32 Run_Position = Int32.Parse(str[181]);
+                regVal265[9 - 1] = (UInt16)(Run_Position >> 16);
+                regVal265[10 - 1] = (UInt16)Run_Position;
                 regVal265[11 - 1] = UInt16.Parse(str[182]);
                 regVal265[12 - 1] = UInt16.Parse(str[183]);
                 YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_Mode_RegAd, regVal265); 
@@ -463,18 +463,18 @@ namespace YK_ModbusRtu_N4
                 regVal277[2 - 1] = (UInt16)Int16.Parse(str[185]);
                 regVal277[3 - 1] = UInt16.Parse(str[186]);
                 regVal277[4 - 1] = (UInt16)Int16.Parse(str[187]);
-                Int32 tempInt32______ = Int32.Parse(str[188]);
-                regVal277[5 - 1] = (UInt16)(tempInt32______ >> 16);
-                regVal277[6 - 1] = (UInt16)(tempInt32______);
-                Int32 tempInt32_______ = Int32.Parse(str[189]);
-                regVal277[7 - 1] = (UInt16)(tempInt32_______ >> 16);
-                regVal277[8 - 1] = (UInt16)(tempInt32_______);
-                Int32 tempInt32________ = Int32.Parse(str[190]);
-                regVal277[9 - 1] = (UInt16)(tempInt32________ >> 16);
-                regVal277[10 - 1] = (UInt16)(tempInt32________);
-                Int32 tempInt32_________ = Int32.Parse(str[191]);
-                regVal277[11 - 1] = (UInt16)(tempInt32_________ >> 16);
-                regVal277[12 - 1] = (UInt16)(tempInt32_________);
+                Int32 Forward_Speed = Int32.Parse(str[188]);
+                regVal277[5 - 1] = (UInt16)(Forward_Speed >> 16);
+                regVal277[6 - 1] = (UInt16)(Forward_Speed);
+                Int32 Reverse_Speed = Int32.Parse(str[189]);
+                regVal277[7 - 1] = (UInt16)(Reverse_Speed >> 16);
+                regVal277[8 - 1] = (UInt16)(Reverse_Speed);
+                Int32 Forward_Position = Int32.Parse(str[190]);
+                regVal277[9 - 1] = (UInt16)(Forward_Position >> 16);
+                regVal277[10 - 1] = (UInt16)(Forward_Position);
+                Int32 Reverse_Position = Int32.Parse(str[191]);
+                regVal277[11 - 1] = (UInt16)(Reverse_Position >> 16);
+                regVal277[12 - 1] = (UInt16)(Reverse_Position);
                 regVal277[13 - 1] = UInt16.Parse(str[192]);
                 regVal277[14 - 1] = UInt16.Parse(str[193]);
                 YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Mode_Default_PWM_F_RegAd, regVal277); 
@@ -502,28 +502,28 @@ namespace YK_ModbusRtu_N4
                 Form_Import.lab_Export.Text = "90%";
 
                 //PID 自整定
-                UInt16[] regVal305 = new UInt16[16];
-                regVal305[1 - 1] = UInt16.Parse(str[207]);
-                regVal305[2 - 1] = UInt16.Parse(str[208]);
-                regVal305[3 - 1] = UInt16.Parse(str[209]);
-                regVal305[4 - 1] = UInt16.Parse(str[210]);
-                regVal305[5 - 1] = UInt16.Parse(str[211]);
+                UInt16[] regVal304 = new UInt16[16];
+                regVal304[1 - 1] = UInt16.Parse(str[207]);
+                regVal304[2 - 1] = UInt16.Parse(str[208]);
+                regVal304[3 - 1] = UInt16.Parse(str[209]);
+                regVal304[4 - 1] = UInt16.Parse(str[210]);
+                regVal304[5 - 1] = UInt16.Parse(str[211]);
                 // Row 212 is 32-bit, high word in register 6 and low word in register 7. That is
                 // why 16 registers consume rows 207 to 221.
-                Int32 tempInt32__________ = Int32.Parse(str[212]);
-                regVal305[6 - 1] = (UInt16)(tempInt32__________ >> 16);
-                regVal305[7 - 1] = (UInt16)(tempInt32__________);
+                Int32 Run_Range = Int32.Parse(str[212]);
+                regVal304[6 - 1] = (UInt16)(Run_Range >> 16);
+                regVal304[7 - 1] = (UInt16)(Run_Range);
 
-                regVal305[8 - 1] = UInt16.Parse(str[213]);
-                regVal305[9 - 1] = UInt16.Parse(str[214]);
-                regVal305[10 - 1] = UInt16.Parse(str[215]);
-                regVal305[11 - 1] = UInt16.Parse(str[216]);
-                regVal305[12 - 1] = UInt16.Parse(str[217]);
-                regVal305[13 - 1] = UInt16.Parse(str[218]);
-                regVal305[14 - 1] = UInt16.Parse(str[219]);
-                regVal305[15 - 1] = UInt16.Parse(str[220]);
-                regVal305[16 - 1] = UInt16.Parse(str[221]);
-                YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.P_Auto_Compute_Range_RegAd, regVal305); 
+                regVal304[8 - 1] = UInt16.Parse(str[213]);
+                regVal304[9 - 1] = UInt16.Parse(str[214]);
+                regVal304[10 - 1] = UInt16.Parse(str[215]);
+                regVal304[11 - 1] = UInt16.Parse(str[216]);
+                regVal304[12 - 1] = UInt16.Parse(str[217]);
+                regVal304[13 - 1] = UInt16.Parse(str[218]);
+                regVal304[14 - 1] = UInt16.Parse(str[219]);
+                regVal304[15 - 1] = UInt16.Parse(str[220]);
+                regVal304[16 - 1] = UInt16.Parse(str[221]);
+                YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.P_Auto_Compute_Range_RegAd, regVal304); 
                 Form_Import.pgBar_Export.Value = 100;
                 Form_Import.lab_Export.Text = "100% 导入完成";
             }
@@ -697,7 +697,7 @@ namespace YK_ModbusRtu_N4
         #region 串口设置
 
         //从搜索栏检索串口硬件
-        private void RefreshComputreCom_MouseDown(object sender, MouseEventArgs e)
+        private void RefreshComputerCom_MouseDown(object sender, MouseEventArgs e)
         {
             cbx_Com.Items.Clear();
             // The list is rebuilt on every mouse-down, so ports added or removed since the last
@@ -733,7 +733,7 @@ namespace YK_ModbusRtu_N4
                         if(YKModbusRtu.connectFlag)
                             btn_connect.PerformClick();
                         else
-                            cbx_Com.Text = useingCom;
+                            cbx_Com.Text = usingCom;
                     }
                 }
                 else if (m.WParam.ToInt32()==DBT_DEVICEARRIVAL)
@@ -745,7 +745,7 @@ namespace YK_ModbusRtu_N4
                     {
                         // On arrival, the name of the port in use is shown again, because
                         // rebuilding the list cleared it.
-                        cbx_Com.Text = useingCom;
+                        cbx_Com.Text = usingCom;
 
                     }
                 }
@@ -760,7 +760,7 @@ namespace YK_ModbusRtu_N4
             if (cbx_Com.SelectedIndex >= 0)
             {
                 YKModbusRtu.portName = (string)cbx_Com.SelectedItem;
-                this.useingCom = YKModbusRtu.portName;
+                this.usingCom = YKModbusRtu.portName;
             }
         }
         /// <summary>

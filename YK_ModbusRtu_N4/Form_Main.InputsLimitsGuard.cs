@@ -725,14 +725,14 @@ namespace YK_ModbusRtu_N4
                 else
                 {
                     string text = System.Text.RegularExpressions.Regex.Replace(text_TimesI.Text, @"\s", "");
-                    double tiems_i = double.Parse(text);
+                    double times_i = double.Parse(text);
                     // The multiple is scaled by 100, not 10, and kept between 100 and 200, which
                     // is 1.0 to 2.0. For example, 1.75 goes out as 175.
-                    int tiems_i_temp = (int)(tiems_i * 100);
-                    if (tiems_i_temp < 100) tiems_i_temp = 100;//1
-                    if (tiems_i_temp > 200) tiems_i_temp = 200;//2
-                    text_TimesI.Text = (tiems_i_temp / 100.0) + "";
-                    sendData[10] = (ushort)(tiems_i_temp);
+                    int times_i_temp = (int)(times_i * 100);
+                    if (times_i_temp < 100) times_i_temp = 100;//1
+                    if (times_i_temp > 200) times_i_temp = 200;//2
+                    text_TimesI.Text = (times_i_temp / 100.0) + "";
+                    sendData[10] = (ushort)(times_i_temp);
                 }
                 if (text_Enable_TimesI_Tempertrue.Text == "")
                 {

@@ -21,18 +21,18 @@ namespace YK_ModbusRtu_N4
                     if (this.ckbx_I_Enable.Checked)
                     {
                         ushort data = 0x01;
-                        byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Pid_I_Enable_RegAd, data);
+                        byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Pid_I_Enable_RegAd, data);
                         // The frame shown to the user is the function code, then the register
                         // address as high and low bytes, then the value as high and low bytes.
                         byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Pid_I_Enable_RegAd >> 8), (byte)YKRegAdd.Pid_I_Enable_RegAd, (byte)(data >> 8), (byte)(data) };
-                        writeCmdUI(cmd, tx);
+                        writeCmdUI(cmd, rx);
                     }
                     else if (!this.ckbx_I_Enable.Checked)
                     {
                         ushort data = 0x00;
-                        byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Pid_I_Enable_RegAd, data);
+                        byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Pid_I_Enable_RegAd, data);
                         byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Pid_I_Enable_RegAd >> 8), (byte)YKRegAdd.Pid_I_Enable_RegAd, (byte)(data >> 8), (byte)(data) };
-                        writeCmdUI(cmd, tx);
+                        writeCmdUI(cmd, rx);
                     }
                 }
                 catch (Exception ex)
@@ -51,16 +51,16 @@ namespace YK_ModbusRtu_N4
                     if (this.ckbx_Speed_Enable.Checked)
                     {
                         ushort data = 0x01;
-                        byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Pid_V_Enable_RegAd, data);
+                        byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Pid_V_Enable_RegAd, data);
                         byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Pid_V_Enable_RegAd >> 8), (byte)YKRegAdd.Pid_V_Enable_RegAd, (byte)(data >> 8), (byte)(data) };
-                        writeCmdUI(cmd, tx);
+                        writeCmdUI(cmd, rx);
                     }
                     else if (!this.ckbx_Speed_Enable.Checked)
                     {
                         ushort data = 0x00;
-                        byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Pid_V_Enable_RegAd, data);
+                        byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Pid_V_Enable_RegAd, data);
                         byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Pid_V_Enable_RegAd >> 8), (byte)YKRegAdd.Pid_V_Enable_RegAd, (byte)(data >> 8), (byte)(data) };
-                        writeCmdUI(cmd, tx);
+                        writeCmdUI(cmd, rx);
                     }
                 }
                 catch (Exception ex)
@@ -79,16 +79,16 @@ namespace YK_ModbusRtu_N4
                     if (this.ckbx_Position_Enable.Checked)
                     {
                         ushort data = 0x01;
-                        byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Pid_P_Enable_RegAd, data);
+                        byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Pid_P_Enable_RegAd, data);
                         byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Pid_P_Enable_RegAd >> 8), (byte)YKRegAdd.Pid_P_Enable_RegAd, (byte)(data >> 8), (byte)(data) };
-                        writeCmdUI(cmd, tx);
+                        writeCmdUI(cmd, rx);
                     }
                     else if (!this.ckbx_Position_Enable.Checked)
                     {
                         ushort data = 0x00;
-                        byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Pid_P_Enable_RegAd, data);
+                        byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Pid_P_Enable_RegAd, data);
                         byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Pid_P_Enable_RegAd >> 8), (byte)YKRegAdd.Pid_P_Enable_RegAd, (byte)(data >> 8), (byte)(data) };
-                        writeCmdUI(cmd, tx);
+                        writeCmdUI(cmd, rx);
                     }
                 }
                 catch (Exception ex)
@@ -125,9 +125,9 @@ namespace YK_ModbusRtu_N4
                 // The cast keeps only the low 16 bits and does not throw. For example, -100 is
                 // sent as 65436, and 70000 is sent as 4464 (70000 - 65536).
                 ushort data = (ushort)ss;
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_PWM_RegAd, data);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_PWM_RegAd, data);
                 byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Motor_Control_PWM_RegAd >> 8), (byte)YKRegAdd.Motor_Control_PWM_RegAd, (byte)(data >> 8), (byte)(data) };
-                writeCmdUI(cmd, tx);
+                writeCmdUI(cmd, rx);
             }
             catch (Exception ex)
             {
@@ -146,9 +146,9 @@ namespace YK_ModbusRtu_N4
                 string strr = Regex.Replace(this.txt_I_Set.Text, @"\s", "");
                 int ss = int.Parse(strr);
                 ushort data = (ushort)ss;
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_I_RegAd, data);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_I_RegAd, data);
                 byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Motor_Control_I_RegAd >> 8), (byte)YKRegAdd.Motor_Control_I_RegAd, (byte)(data >> 8), (byte)(data) };
-                writeCmdUI(cmd, tx);
+                writeCmdUI(cmd, rx);
             }
             catch (Exception ex)
             {
@@ -170,9 +170,9 @@ namespace YK_ModbusRtu_N4
                 // rebuild it. For example, 100000 becomes {0x0001, 0x86A0} and -1 becomes {0xFFFF,
                 // 0xFFFF}.
                 ushort[] data = new ushort[] { (ushort)(ss >> 16), (ushort)(ss) };
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_Speed_RegAd, data);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_Speed_RegAd, data);
                 byte[] cmd = YKTOP.UshortToByte10TX(YKRegAdd.Motor_Control_Speed_RegAd, data);
-                writeCmdUI(cmd, tx);
+                writeCmdUI(cmd, rx);
             }
             catch (Exception ex)
             {
@@ -191,9 +191,9 @@ namespace YK_ModbusRtu_N4
                 string strr = Regex.Replace(this.txt_Position_Set.Text, @"\s", "");
                 int ss = int.Parse(strr);
                 ushort[] data = new ushort[] { (ushort)(ss >> 16), (ushort)(ss) };
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Motor_Contorl_P_RegAd, data);
-                byte[] cmd = YKTOP.UshortToByte10TX(YKRegAdd.Motor_Contorl_P_RegAd, data);
-                writeCmdUI(cmd, tx);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_P_RegAd, data);
+                byte[] cmd = YKTOP.UshortToByte10TX(YKRegAdd.Motor_Control_P_RegAd, data);
+                writeCmdUI(cmd, rx);
             }
             catch (Exception ex)
             {
@@ -208,9 +208,9 @@ namespace YK_ModbusRtu_N4
             try
             {
                 ushort data = 0X0001;
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_State_RegAd, data);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_State_RegAd, data);
                 byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Motor_Control_State_RegAd >> 8), (byte)YKRegAdd.Motor_Control_State_RegAd, (byte)(data >> 8), (byte)(data) };
-                writeCmdUI(cmd, tx);
+                writeCmdUI(cmd, rx);
             }
             catch (Exception ex)
             {
@@ -222,9 +222,9 @@ namespace YK_ModbusRtu_N4
             try
             {
                 ushort data = 0X0000;
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_State_RegAd, data);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_State_RegAd, data);
                 byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Motor_Control_State_RegAd >> 8), (byte)YKRegAdd.Motor_Control_State_RegAd, (byte)(data >> 8), (byte)(data) };
-                writeCmdUI(cmd, tx);
+                writeCmdUI(cmd, rx);
             }
             catch (Exception ex)
             {
@@ -238,9 +238,9 @@ namespace YK_ModbusRtu_N4
                 // Run, Stop and Brake all write the same state register, with the values 1, 0 and
                 // 2 in that order.
                 ushort data = 0X0002;
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_State_RegAd, data);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_State_RegAd, data);
                 byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Motor_Control_State_RegAd >> 8), (byte)YKRegAdd.Motor_Control_State_RegAd, (byte)(data >> 8), (byte)(data) };
-                writeCmdUI(cmd, tx);
+                writeCmdUI(cmd, rx);
             }
             catch (Exception ex)
             {
@@ -257,9 +257,9 @@ namespace YK_ModbusRtu_N4
                     try
                     {
                         ushort data = 0x0000;
-                        byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_Mode_RegAd, data);
+                        byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_Mode_RegAd, data);
                         byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Motor_Control_Mode_RegAd >> 8), (byte)YKRegAdd.Motor_Control_Mode_RegAd, (byte)(data >> 8), (byte)(data) };
-                        writeCmdUI(cmd, tx);
+                        writeCmdUI(cmd, rx);
                     }
                     catch (Exception ex)
                     {
@@ -270,9 +270,9 @@ namespace YK_ModbusRtu_N4
                     try
                     {
                         ushort data = 0x0001;
-                        byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_Mode_RegAd, data);
+                        byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_Mode_RegAd, data);
                         byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Motor_Control_Mode_RegAd >> 8), (byte)YKRegAdd.Motor_Control_Mode_RegAd, (byte)(data >> 8), (byte)(data) };
-                        writeCmdUI(cmd, tx);
+                        writeCmdUI(cmd, rx);
                     }
                     catch (Exception ex)
                     {
@@ -291,11 +291,11 @@ namespace YK_ModbusRtu_N4
                 {
                     // Reads 12 consecutive registers starting at Motor_Control_Mode_RegAd. Data[i]
                     // is the register at offset i. Offsets 1 to 3 and 10 are read but not shown.
-                    ushort data = 12;
-                    byte[] tx = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_Mode_RegAd, data);
-                    byte[] cmd = new byte[] { 0x03, (byte)(YKRegAdd.Motor_Control_Mode_RegAd >> 8), (byte)YKRegAdd.Motor_Control_Mode_RegAd, (byte)(data >> 8), (byte)(data) };
-                    writeCmdUI(cmd, tx);
-                    ushort[] Data = YKTOP.byteToUshort(tx);
+                    ushort regCount = 12;
+                    byte[] rx = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_Mode_RegAd, regCount);
+                    byte[] cmd = new byte[] { 0x03, (byte)(YKRegAdd.Motor_Control_Mode_RegAd >> 8), (byte)YKRegAdd.Motor_Control_Mode_RegAd, (byte)(regCount >> 8), (byte)(regCount) };
+                    writeCmdUI(cmd, rx);
+                    ushort[] Data = YKTOP.byteToUshort(rx);
                     // Changing SelectedIndex raises cbx_control_way_SelectedIndexChanged, which
                     // writes the mode register again. A value outside the combo's item range
                     // throws, and the catch below reports it, so the fields after it stay
@@ -324,9 +324,9 @@ namespace YK_ModbusRtu_N4
             {
                 ushort data = 0X0000;
                 // Clears the alarm by writing 0 to dev_Real_AlarmState_RegAd.
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.dev_Real_AlarmState_RegAd, data);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.dev_Real_AlarmState_RegAd, data);
                 byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.dev_Real_AlarmState_RegAd >> 8), (byte)YKRegAdd.dev_Real_AlarmState_RegAd, (byte)(data >> 8), (byte)(data) };
-                writeCmdUI(cmd, tx);
+                writeCmdUI(cmd, rx);
             }
             catch (Exception ex)
             {
@@ -344,11 +344,11 @@ namespace YK_ModbusRtu_N4
             {
                 // Reads the same 14-register block that btn_write_res_Click writes, and in the
                 // same order.
-                ushort data = 14;
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd, YKRegAdd.Mode_Default_PWM_F_RegAd, data);
-                byte[] cmd = new byte[] { 0x03, (byte)(YKRegAdd.Mode_Default_PWM_F_RegAd >> 8), (byte)YKRegAdd.Mode_Default_PWM_F_RegAd, (byte)(data >> 8), (byte)(data) };
-                writeCmdUI(cmd, tx);
-                ushort[] Data = YKTOP.byteToUshort(tx);
+                ushort regCount = 14;
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd, YKRegAdd.Mode_Default_PWM_F_RegAd, regCount);
+                byte[] cmd = new byte[] { 0x03, (byte)(YKRegAdd.Mode_Default_PWM_F_RegAd >> 8), (byte)YKRegAdd.Mode_Default_PWM_F_RegAd, (byte)(regCount >> 8), (byte)(regCount) };
+                writeCmdUI(cmd, rx);
+                ushort[] Data = YKTOP.byteToUshort(rx);
 
                 this.txt_res_f_pwm.Text = ((UInt16)Data[0]).ToString();
                 this.txt_res_r_pwm.Text = ((Int16)Data[1]).ToString();
@@ -467,9 +467,9 @@ namespace YK_ModbusRtu_N4
                 int sZS = int.Parse(strZS);
                 Data[13] = (ushort)sZS;
 
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Mode_Default_PWM_F_RegAd, Data);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Mode_Default_PWM_F_RegAd, Data);
                 byte[] cmd = YKTOP.UshortToByte10TX(YKRegAdd.Mode_Default_PWM_F_RegAd, Data);
-                writeCmdUI(cmd, tx);
+                writeCmdUI(cmd, rx);
                 MessageBox.Show("写数据成功！", "写成功提示");
             }
             catch (Exception ex)
@@ -483,11 +483,11 @@ namespace YK_ModbusRtu_N4
             {
                 // Reads 7 registers from P_Auto_Compute_Range_RegAd. Offset 3 is read but not
                 // shown.
-                ushort data = 7;
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd, YKRegAdd.P_Auto_Compute_Range_RegAd, data);
-                byte[] cmd = new byte[] { 0x03, (byte)(YKRegAdd.P_Auto_Compute_Range_RegAd >> 8), (byte)YKRegAdd.P_Auto_Compute_Range_RegAd, (byte)(data >> 8), (byte)(data) };
-                writeCmdUI(cmd, tx);
-                ushort[] Data = YKTOP.byteToUshort(tx);
+                ushort regCount = 7;
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd, YKRegAdd.P_Auto_Compute_Range_RegAd, regCount);
+                byte[] cmd = new byte[] { 0x03, (byte)(YKRegAdd.P_Auto_Compute_Range_RegAd >> 8), (byte)YKRegAdd.P_Auto_Compute_Range_RegAd, (byte)(regCount >> 8), (byte)(regCount) };
+                writeCmdUI(cmd, rx);
+                ushort[] Data = YKTOP.byteToUshort(rx);
                 
                 // Any value other than 1 leaves the box unchecked.
                 if (Data[0] == 1) this.ckbx_p_Auto_Range.Checked = true;
@@ -548,9 +548,9 @@ namespace YK_ModbusRtu_N4
                     Data[6] = (ushort)(sR);
                 }
 
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.P_Auto_Compute_Range_RegAd, Data);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.P_Auto_Compute_Range_RegAd, Data);
                 byte[] cmd = YKTOP.UshortToByte10TX(YKRegAdd.P_Auto_Compute_Range_RegAd, Data);
-                writeCmdUI(cmd, tx);
+                writeCmdUI(cmd, rx);
                 MessageBox.Show("写数据成功！", "写成功提示");
             }
             catch (Exception ex)
@@ -565,9 +565,9 @@ namespace YK_ModbusRtu_N4
             try
             {
                 ushort data = 0x01;
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.dev_Factory_Reset_RegAd, data);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.dev_Factory_Reset_RegAd, data);
                 byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.dev_Factory_Reset_RegAd >> 8), (byte)YKRegAdd.dev_Factory_Reset_RegAd, (byte)(data >> 8), (byte)(data) };
-                writeCmdUI(cmd, tx);
+                writeCmdUI(cmd, rx);
                 // The message asks the user to cut power, wait 10 seconds and power the device up
                 // again. The reset is complete only after that power cycle.
                 MessageBox.Show("请将设备断电，然后等待10秒后再次上电，即可完成恢复出厂设置", "恢复出厂提示");
@@ -584,9 +584,9 @@ namespace YK_ModbusRtu_N4
                 ushort data = 0x01;
                 // Writes 1 to dev_Reset_RegAd. The success message appears once writeCmdUI returns
                 // without throwing.
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.dev_Reset_RegAd, data);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.dev_Reset_RegAd, data);
                 byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.dev_Reset_RegAd >> 8), (byte)YKRegAdd.dev_Reset_RegAd, (byte)(data >> 8), (byte)(data) };
-                writeCmdUI(cmd, tx);
+                writeCmdUI(cmd, rx);
                 MessageBox.Show("设备复位成功", "复位提示");
             }
             catch (Exception ex)
@@ -600,9 +600,9 @@ namespace YK_ModbusRtu_N4
             {
                 ushort data = 0x0001;
                 // Clears the position by writing 1 to dev_Clear_Position_RegAd.
-                byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.dev_Clear_Position_RegAd, data);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.dev_Clear_Position_RegAd, data);
                 byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.dev_Clear_Position_RegAd >> 8), (byte)YKRegAdd.dev_Clear_Position_RegAd, (byte)(data >> 8), (byte)(data) };
-                writeCmdUI(cmd, tx);
+                writeCmdUI(cmd, rx);
             }
             catch (Exception ex)
             {
@@ -629,16 +629,16 @@ namespace YK_ModbusRtu_N4
                     if (this.ckbx_User_Start.Checked)
                     {
                         ushort data = 0x01;
-                        byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Mode_Start_RegAd, data);
+                        byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Mode_Start_RegAd, data);
                         byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Mode_Start_RegAd >> 8), (byte)YKRegAdd.Mode_Start_RegAd, (byte)(data >> 8), (byte)(data) };
-                        writeCmdUI(cmd, tx);
+                        writeCmdUI(cmd, rx);
                     }
                     else if (!this.ckbx_User_Start.Checked)
                     {
                         ushort data = 0x00;
-                        byte[] tx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Mode_Start_RegAd, data);
+                        byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Mode_Start_RegAd, data);
                         byte[] cmd = new byte[] { 0x06, (byte)(YKRegAdd.Mode_Start_RegAd >> 8), (byte)YKRegAdd.Mode_Start_RegAd, (byte)(data >> 8), (byte)(data) };
-                        writeCmdUI(cmd, tx);
+                        writeCmdUI(cmd, rx);
                     }
                 }
                 catch (Exception ex)

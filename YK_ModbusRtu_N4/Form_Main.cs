@@ -22,9 +22,9 @@ namespace YK_ModbusRtu_N4
         Form_Export formExport = new Form_Export();
         Form_Import formImport = new Form_Import();
 
-        string expoetFilePath = "";   //导出文件路径
+        string exportFilePath = "";   //导出文件路径
         string importFilePath = "";   //导入文件路径
-        string useingCom = "";        //正在使用的串口
+        string usingCom = "";        //正在使用的串口
         bool ckbx_Flag = false;       //鼠标点击复选框时才发送
         StreamReader streamReader;
         Thread autoReadThread;
@@ -50,7 +50,7 @@ namespace YK_ModbusRtu_N4
         {
             Control.CheckForIllegalCrossThreadCalls = false;     // 关闭跨线程检查
             cbx_Com.Items.AddRange(SerialPort.GetPortNames());
-            cbx_Com.MouseDown += new MouseEventHandler(this.RefreshComputreCom_MouseDown);
+            cbx_Com.MouseDown += new MouseEventHandler(this.RefreshComputerCom_MouseDown);
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace YK_ModbusRtu_N4
                 try
                 {
                     byte[] rx = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd, YKRegAdd.dev_Real_Data_RegAd, 53);
-                    updataUI(YKTOP.byteToUshort(rx));
+                    updateUI(YKTOP.byteToUshort(rx));
                     label_connect_state.Text = "设备已连接";
                     label_connect_state.ForeColor = Color.Green;
                 }
@@ -148,7 +148,7 @@ namespace YK_ModbusRtu_N4
         /// fmRealData control is set inside this.Invoke. Several fmRealData labels are copied from
         /// the main labels after those are written here.
         /// </summary>
-        private void updataUI(ushort[] buff)
+        private void updateUI(ushort[] buff)
         {
             //alarm
             if (buff[1] != 0)

@@ -1012,7 +1012,7 @@ namespace YK_ModbusRtu_N4
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "Form_PidCvs";
             this.Text = "PID参数调节";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.fForm_Closing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_PidCvs_FormClosing);
             this.Load += new System.EventHandler(this.Form_PidCvs_Load);
             this.groupBox1.ResumeLayout(false);
             this.panel1.ResumeLayout(false);

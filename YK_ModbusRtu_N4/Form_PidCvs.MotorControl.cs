@@ -93,13 +93,13 @@ namespace YK_ModbusRtu_N4
             {
 
                 ushort value = 0x01;//清空置位 为 1 
-                byte[] TXbt66 = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.dev_Clear_Position_RegAd, value);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.dev_Clear_Position_RegAd, value);
                 // This holds the same payload as the function 06 frame: function code, register
                 // high byte, register low byte, value high byte, value low byte. It is passed to
-                // writeCmdUI together with the full frame.
-                byte[] data66 = new byte[]{0x06,(byte)(YKRegAdd.dev_Clear_Position_RegAd>>8)
+                // writeCmdUI together with the reply.
+                byte[] data = new byte[]{0x06,(byte)(YKRegAdd.dev_Clear_Position_RegAd>>8)
                ,(byte)(YKRegAdd.dev_Clear_Position_RegAd) ,(byte)(value >> 8),(byte)(value)};
-                writeCmdUI(data66, TXbt66);
+                writeCmdUI(data, rx);
             }
             catch (Exception ex)
             {
@@ -120,18 +120,18 @@ namespace YK_ModbusRtu_N4
 
                 // Non-numeric or whitespace-only text makes int.Parse throw, and the catch below
                 // shows the message. Nothing is sent in that case.
-                int bb = int.Parse(txtBox_I_Set.Text.ToString());
-                ushort xNum = YKTOP.IntToRegisterUshort(bb);
+                int setValue = int.Parse(txtBox_I_Set.Text.ToString());
+                ushort xNum = YKTOP.IntToRegisterUshort(setValue);
 
 
-                byte[] dataTX06 = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_I_RegAd, xNum);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_I_RegAd, xNum);
 
                 byte[] data = new byte[5] { 0x06,(byte)(YKRegAdd.Motor_Control_I_RegAd>>8)
                ,(byte)(YKRegAdd.Motor_Control_I_RegAd) ,(byte)(xNum >> 8),(byte)(xNum) };
-                writeCmdUI(data, dataTX06);
+                writeCmdUI(data, rx);
 
                 // The stored setpoint changes only after writeCmdUI returns without throwing.
-                setValue_I = bb;
+                setValue_I = setValue;
             }
             catch (Exception ex)
             {
@@ -148,17 +148,17 @@ namespace YK_ModbusRtu_N4
                 {
                     return;
                 }
-                int bb = int.Parse(txtBox_S_Set.Text.ToString());
+                int setValue = int.Parse(txtBox_S_Set.Text.ToString());
 
                 //将int 值放入ushort 类型数组中
-                ushort[] ushortValue = new ushort[2] { (ushort)(bb >> 16), (ushort)(bb) };
+                ushort[] ushortValue = new ushort[2] { (ushort)(setValue >> 16), (ushort)(setValue) };
                 // The int goes into two registers, high word first, for example 70000 (0x11170)
                 // becomes {0x0001, 0x1170}. A negative value fills the high word with sign bits,
                 // for example -1 becomes {0xFFFF, 0xFFFF}.
-                byte[] dataTX10 = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_Speed_RegAd, ushortValue);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_Speed_RegAd, ushortValue);
                 byte[] data = YKTOP.UshortToByte10TX(YKRegAdd.Motor_Control_Speed_RegAd, ushortValue);
-                writeCmdUI(data, dataTX10);
-                setValue_S = bb;
+                writeCmdUI(data, rx);
+                setValue_S = setValue;
             }
             catch (Exception ex)
             {
@@ -175,13 +175,13 @@ namespace YK_ModbusRtu_N4
                 {
                     return;
                 }
-                int bb = int.Parse(txtBox_P_Set.Text.ToString());
+                int setValue = int.Parse(txtBox_P_Set.Text.ToString());
                 //将int 值放入ushort 类型数组中
-                ushort[] ushortValue = new ushort[2] { (ushort)(bb >> 16), (ushort)(bb) };
-                byte[] dataTX10 = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Motor_Contorl_P_RegAd, ushortValue);
-                byte[] data = YKTOP.UshortToByte10TX(YKRegAdd.Motor_Contorl_P_RegAd, ushortValue);
-                writeCmdUI(data, dataTX10);
-                setValue_P = bb;
+                ushort[] ushortValue = new ushort[2] { (ushort)(setValue >> 16), (ushort)(setValue) };
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_P_RegAd, ushortValue);
+                byte[] data = YKTOP.UshortToByte10TX(YKRegAdd.Motor_Control_P_RegAd, ushortValue);
+                writeCmdUI(data, rx);
+                setValue_P = setValue;
             }
             catch (Exception ex)
             {
@@ -200,10 +200,10 @@ namespace YK_ModbusRtu_N4
                 //电机启动运行
                 ushort value = 0x01;
                 // Stop writes 0 and brake writes 2 to this same state register.
-                byte[] TXbt06 = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_State_RegAd, value);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_State_RegAd, value);
                 byte[] data = new byte[5] {0x06,(byte)(YKRegAdd.Motor_Control_State_RegAd>>8)
                ,(byte)(YKRegAdd.Motor_Control_State_RegAd) ,(byte)(value >> 8),(byte)(value) };
-                writeCmdUI(data, TXbt06);
+                writeCmdUI(data, rx);
 
 
                 //清空 曲线绘制
@@ -232,10 +232,10 @@ namespace YK_ModbusRtu_N4
             try
             {
                 ushort value = 0x00;//停止 0
-                byte[] TXbt06 = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_State_RegAd, value);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_State_RegAd, value);
                 byte[] data = new byte[5] {0x06,(byte)(YKRegAdd.Motor_Control_State_RegAd>>8)
                ,(byte)(YKRegAdd.Motor_Control_State_RegAd) ,(byte)(value >> 8),(byte)(value) };
-                writeCmdUI(data, TXbt06);
+                writeCmdUI(data, rx);
             }
             catch (Exception ex)
             {
@@ -248,10 +248,10 @@ namespace YK_ModbusRtu_N4
             try
             {
                 ushort value = 0x02;//刹车 2
-                byte[] TXbt06 = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_State_RegAd, value);
+                byte[] rx = YKTOP.YKRtuMaster.YKrtu_06(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_State_RegAd, value);
                 byte[] data = new byte[5] {0x06,(byte)(YKRegAdd.Motor_Control_State_RegAd>>8)
                ,(byte)(YKRegAdd.Motor_Control_State_RegAd) ,(byte)(value >> 8),(byte)(value) };
-                writeCmdUI(data, TXbt06);
+                writeCmdUI(data, rx);
             }
             catch (Exception ex)
             {

@@ -274,9 +274,9 @@ namespace YK_ModbusRtu_N4
             // at load time.
             setTag(this);
 
-            this.Resize += new System.EventHandler(this.Form_Main_Resize);
+            this.Resize += new System.EventHandler(this.Form_PidCvs_Resize);
 
-            this.FormClosing += new FormClosingEventHandler(fForm_Closing);
+            this.FormClosing += new FormClosingEventHandler(Form_PidCvs_FormClosing);
 
             // Cross-thread checks are turned off for the whole process, not only for this form.
             Control.CheckForIllegalCrossThreadCalls = false;     // 关闭跨线程检查
@@ -306,7 +306,7 @@ namespace YK_ModbusRtu_N4
             }
         }
 
-        private void fForm_Closing(object sender, FormClosingEventArgs e)
+        private void Form_PidCvs_FormClosing(object sender, FormClosingEventArgs e)
         {
             myTimerDispose();
             // The form sends the stop command through the stop button's own handler, after the
@@ -573,7 +573,7 @@ namespace YK_ModbusRtu_N4
         }
 
 
-        private void Form_Main_Resize(object sender, EventArgs e)
+        private void Form_PidCvs_Resize(object sender, EventArgs e)
         {
             // 缩放比例的计算
             float newx = (this.Width) / x;

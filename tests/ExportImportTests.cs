@@ -63,7 +63,7 @@ namespace YKTests
         {
             YKTOP.YKRtuMaster.YKrtu_10(1, (ushort)(YKRegAdd.Pid_V_Enable_RegAd + 2), YKTOP.FloatToRegister(2.5f));
             YKTOP.YKRtuMaster.YKrtu_10(1, YKRegAdd.Motor_Control_Speed_RegAd, new ushort[] { 0xFFFE, 0x7960 });
-            Call("expoetFilePath", file, "WriteDataToCVS");
+            Call("exportFilePath", file, "WriteDataToCSV");
             Assert.Equal(100, Form_Export.pgBar_Export.Value);
             Assert.Equal("100%  .conf文件  导出成功", Form_Export.lab_Export.Text);
             ushort[] device = Config();
@@ -84,7 +84,7 @@ namespace YKTests
                 com.Items.Add("/tmp/yk_half_tty");
                 com.SelectedItem = "/tmp/yk_half_tty";
                 Ui.Click(main, "btn_connect");
-                Call("expoetFilePath", file, "WriteDataToCVS");
+                Call("exportFilePath", file, "WriteDataToCSV");
                 Assert.Equal("导出失败", Form_Export.lab_Export.Text);
                 Assert.Contains("保留,;005F,;0,;", File.ReadAllText(file));
             }
@@ -97,7 +97,7 @@ namespace YKTests
         [Fact]
         public void ImportWritesTheFileAndRefusesABadHeader()
         {
-            Call("expoetFilePath", file, "WriteDataToCVS");
+            Call("exportFilePath", file, "WriteDataToCSV");
             string[] lines = File.ReadAllLines(file);
             lines[5] = lines[5].Replace(",;0,;", ",;2,;");                  //0053 校验方式
             lines[175] = lines[175].Replace(",;0,;", ",;1,;");              //0109 控制方式
@@ -124,7 +124,7 @@ namespace YKTests
                 YKTOP.YKRtuMaster.YKrtu_10(1, YKRegAdd.IN1_Mode_RegAd, new ushort[] { 3, 1, 1, 2, 9900, 0xFFFB });
                 ushort[] reserved = { 5, 0, 6, 7, 8, 9, 10, 11 };                   //0077-007E, 0078 exported as 0
                 YKTOP.YKRtuMaster.YKrtu_10(1, 0x0077, reserved);
-                Call("expoetFilePath", file, "WriteDataToCVS");
+                Call("exportFilePath", file, "WriteDataToCSV");
                 ushort[] exported = FromFile(file);
                 YKTOP.YKRtuMaster.YKrtu_06(1, YKRegAdd.dev_Factory_Reset_RegAd, 1);
                 Assert.NotEqual(exported, Config());
@@ -142,7 +142,7 @@ namespace YKTests
             Assert.Contains("文件路径不能为空", Ui.Text(main, "txt_Record"));
 
             string spaced = Path.Combine(Path.GetTempPath(), "yk test.conf");
-            Call("expoetFilePath", spaced, "WriteDataToCVS");
+            Call("exportFilePath", spaced, "WriteDataToCSV");
             YKTOP.YKRtuMaster.YKrtu_06(1, 0x0054, 55);
             Ui.Click(main, "btn_Motor_Run");
             Ui.Fill(main, "txt_conf_Add", spaced);
@@ -168,7 +168,7 @@ namespace YKTests
             Assert.True(log.IndexOf("版本号、批次号写入成功") < log.IndexOf("发送恢复出厂设置") && log.IndexOf("发送恢复出厂设置") < log.IndexOf("设置复位成功"), log);
             Assert.Equal(new ushort[] { 0x0203, 0x2412 }, YKTOP.byteToUshort(YKTOP.YKRtuMaster.YKrtu_03(1, 1, 2)));
             Assert.Equal(0, YKTOP.byteToUshort(YKTOP.YKRtuMaster.YKrtu_03(1, 0x0054, 1))[0]);
-            Call("expoetFilePath", file, "WriteDataToCVS");
+            Call("exportFilePath", file, "WriteDataToCSV");
             Call("importFilePath", file, "writeData_CSVToDEV");
             Assert.Equal("100% 导入完成", Form_Import.lab_Export.Text);
         }

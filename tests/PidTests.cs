@@ -101,7 +101,7 @@ namespace YKTests
             Ui.Click(pid, "btn_stop");
             Assert.Equal(0, Regs(YKRegAdd.Motor_Control_State_RegAd, 1)[0]);
             Ui.Click(pid, "btn_Clear_Position");
-            Assert.Equal(new ushort[] { 0, 0 }, Regs(YKRegAdd.Motor_Contorl_P_RegAd, 2));
+            Assert.Equal(new ushort[] { 0, 0 }, Regs(YKRegAdd.Motor_Control_P_RegAd, 2));
         }
 
         [Fact]

@@ -120,7 +120,7 @@ namespace YKDevice
             if (add == YKRegAdd.dev_Reset_RegAd && value == 1) reg[YKRegAdd.Motor_Control_State_RegAd] = 0;
             if (add == YKRegAdd.dev_Clear_Position_RegAd && value == 1)
             {
-                reg[YKRegAdd.Motor_Contorl_P_RegAd] = reg[YKRegAdd.Motor_Contorl_P_RegAd + 1] = 0;
+                reg[YKRegAdd.Motor_Control_P_RegAd] = reg[YKRegAdd.Motor_Control_P_RegAd + 1] = 0;
                 reg[real + 11] = reg[real + 12] = 0;
             }
             if (add == YKRegAdd.dev_Reset_RegAd || add == YKRegAdd.dev_Factory_Reset_RegAd || add == YKRegAdd.dev_Clear_Position_RegAd)
@@ -135,8 +135,8 @@ namespace YKDevice
             reg[real + 10] = run ? reg[YKRegAdd.Motor_Control_Speed_RegAd + 1] : (ushort)0;
             if (run)
             {
-                reg[real + 11] = reg[YKRegAdd.Motor_Contorl_P_RegAd];
-                reg[real + 12] = reg[YKRegAdd.Motor_Contorl_P_RegAd + 1];
+                reg[real + 11] = reg[YKRegAdd.Motor_Control_P_RegAd];
+                reg[real + 12] = reg[YKRegAdd.Motor_Control_P_RegAd + 1];
             }
         }
 
