@@ -1,5 +1,4 @@
 using System;
-using System.IO.Ports;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using YKModbusRtuLIB;
@@ -224,7 +223,6 @@ namespace YKTOPLIB
 
     public static void text_input_DNum_KeyPress(object sender, KeyPressEventArgs e)
     {
-        TextBox boxTemp = sender as TextBox;
         if (!char.IsControl(e.KeyChar))//是不是控制键
         {
             if (!char.IsDigit(e.KeyChar))
@@ -258,7 +256,7 @@ namespace YKTOPLIB
         }
 
         // Only one '.' is allowed in the text.
-        if (e.KeyChar == '.' && (sender as TextBox).Text.IndexOf('.') > -1)
+        if (e.KeyChar == '.' && boxTemp.Text.IndexOf('.') > -1)
         {
             e.Handled = true;
         }
@@ -273,7 +271,7 @@ namespace YKTOPLIB
             e.Handled = true;
         }
 
-        if (e.KeyChar == '.' && (sender as TextBox).Text.IndexOf('.') > -1)
+        if (e.KeyChar == '.' && boxTemp.Text.IndexOf('.') > -1)
         {
             e.Handled = true;
         }
@@ -353,8 +351,8 @@ namespace YKTOPLIB
     //无正负号范围值距离
     public static void text_input_Range_Leave_Asrict(object sender, EventArgs e)
     {
-        string str = ((TextBox)sender).Text;
         TextBox boxTemp = sender as TextBox;
+        string str = boxTemp.Text;
         //去掉非数字的值
         string filterStr = Regex.Replace(str, @"[^0-9]", "");
         // If no digits remain, the box keeps its text unchanged.
@@ -380,15 +378,15 @@ namespace YKTOPLIB
                     if (num > max) num = max;
                 }
             }
-            ((TextBox)sender).Text = num.ToString();
-            ((TextBox)sender).Select(((TextBox)sender).Text.Length, 0); //光标定位到文本最后
+            boxTemp.Text = num.ToString();
+            boxTemp.Select(boxTemp.Text.Length, 0); //光标定位到文本最后
         }
     }
     //有正负号的范围值判断
     public static void text_input_SignRange_Leave_Asrict(object sender, EventArgs e)
     {
-        string str = ((TextBox)sender).Text;
         TextBox boxTemp = sender as TextBox;
+        string str = boxTemp.Text;
         //去掉非数字的值
         // Of what is left, the first number is kept with a minus sign only in front of it, so
         // "1 2" gives 12, "--5" gives -5, and a lone "-" leaves the box unchanged.
@@ -413,8 +411,8 @@ namespace YKTOPLIB
                     if (num > max) num = max;
                 }
             }
-            ((TextBox)sender).Text = num.ToString();
-            ((TextBox)sender).Select(((TextBox)sender).Text.Length, 0); //光标定位到文本最后
+            boxTemp.Text = num.ToString();
+            boxTemp.Select(boxTemp.Text.Length, 0); //光标定位到文本最后
         }
     }
     #endregion

@@ -1,11 +1,9 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using YKTOPLIB;
 using YKModbusRtuLIB;
 using System.IO;
-using System.Xml.XPath;
 
 namespace YK_ModbusRtu_N4
 {

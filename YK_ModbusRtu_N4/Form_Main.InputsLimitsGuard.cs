@@ -1,6 +1,4 @@
 using System;
-using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using YKTOPLIB;
 using YKModbusRtuLIB;
 
@@ -170,7 +168,7 @@ namespace YK_ModbusRtu_N4
         {
             try
             {
-                ushort regCount = (ushort)17;
+                ushort regCount = 17;
                 byte[] receiveData = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd,YKRegAdd.IN2_Mode_RegAd, regCount);
                 //日志
                 byte[] temp_tx = new byte[] { 0x03, (byte)((YKRegAdd.IN2_Mode_RegAd & 0xFF00) >> 8), (byte)(YKRegAdd.IN2_Mode_RegAd & 0xff), (byte)((regCount & 0xFF00) >> 8), (byte)(regCount & 0xff) };
@@ -283,7 +281,7 @@ namespace YK_ModbusRtu_N4
         {
             try
             {
-                ushort regCount = (ushort)17;
+                ushort regCount = 17;
                 byte[] receiveData = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd,YKRegAdd.IN3_Mode_RegAd, regCount);
                 //日志
                 byte[] temp_tx = new byte[] { 0x03, (byte)((YKRegAdd.IN3_Mode_RegAd & 0xFF00) >> 8), (byte)(YKRegAdd.IN3_Mode_RegAd & 0xff), (byte)((regCount & 0xFF00) >> 8), (byte)(regCount & 0xff) };
@@ -392,7 +390,7 @@ namespace YK_ModbusRtu_N4
         {
             try
             {
-                ushort regCount = (ushort)14;
+                ushort regCount = 14;
                 byte[] receiveData = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd,YKRegAdd.SQ1_Enable_RegAd, regCount);
                 //日志
                 byte[] temp_tx = new byte[] { 0x03, (byte)((YKRegAdd.SQ1_Enable_RegAd & 0xFF00) >> 8), (byte)(YKRegAdd.SQ1_Enable_RegAd & 0xff), (byte)((regCount & 0xFF00) >> 8), (byte)(regCount & 0xff) };
@@ -436,33 +434,33 @@ namespace YK_ModbusRtu_N4
             try
             {
                 ushort[] sendData = new ushort[14];
-                if (!ckbx_SQ1_Enable.Checked) sendData[0] = (ushort)(0);
-                else sendData[0] = (ushort)(1);
+                if (!ckbx_SQ1_Enable.Checked) sendData[0] = 0;
+                else sendData[0] = 1;
                 if (cbx_SQ1_Inside_Level.SelectedIndex < 0) return;
                 sendData[1] = (ushort)cbx_SQ1_Inside_Level.SelectedIndex;
                 if (cbx_SQ1_Valid_Level.SelectedIndex < 0) return;
                 sendData[2] = (ushort)cbx_SQ1_Valid_Level.SelectedIndex;
                 if (cbx_SQ1_Cmd_Action.SelectedIndex < 0) return;
                 sendData[3] = (ushort)cbx_SQ1_Cmd_Action.SelectedIndex;
-                if (!ckbx_SQ1_Enable_Alarm.Checked) sendData[4] = (ushort)(0);
-                else sendData[4] = (ushort)(1);
+                if (!ckbx_SQ1_Enable_Alarm.Checked) sendData[4] = 0;
+                else sendData[4] = 1;
 
-                if (!ckbx_SQ2_Enable.Checked) sendData[5] = (ushort)(0);
-                else sendData[5] = (ushort)(1);
+                if (!ckbx_SQ2_Enable.Checked) sendData[5] = 0;
+                else sendData[5] = 1;
                 if (cbx_SQ2_Inside_Level.SelectedIndex < 0) return;
                 sendData[6] = (ushort)cbx_SQ2_Inside_Level.SelectedIndex;
                 if (cbx_SQ2_Valid_Level.SelectedIndex < 0) return;
                 sendData[7] = (ushort)cbx_SQ2_Valid_Level.SelectedIndex;
                 if (cbx_SQ2_Cmd_Action.SelectedIndex < 0) return;
                 sendData[8] = (ushort)cbx_SQ2_Cmd_Action.SelectedIndex;
-                if (!ckbx_SQ2_Enable_Alarm.Checked) sendData[9] = (ushort)(0);
-                else sendData[9] = (ushort)(1);
+                if (!ckbx_SQ2_Enable_Alarm.Checked) sendData[9] = 0;
+                else sendData[9] = 1;
 
                 // Slots 10–12 are always written as zero. They still have to be sent so that VO
                 // mode lands at offset 13 within a single contiguous write.
-                sendData[10] = (ushort)(0);
-                sendData[11] = (ushort)(0);
-                sendData[12] = (ushort)(0);
+                sendData[10] = 0;
+                sendData[11] = 0;
+                sendData[12] = 0;
                 // This check comes after SQ1 and SQ2 are filled, but it still runs before the bus
                 // call, so an empty VO selection sends nothing.
                 if (cbx_VO_Mode.SelectedIndex < 0) return;
@@ -491,7 +489,7 @@ namespace YK_ModbusRtu_N4
         {
             try
             {
-                ushort regCount = (ushort)18;
+                ushort regCount = 18;
                 byte[] receiveData = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd,YKRegAdd.dev_EnableAlarmStop_RegAd, regCount);
                 //日志
                 byte[] temp_tx = new byte[] { 0x03, (byte)((YKRegAdd.dev_EnableAlarmStop_RegAd & 0xFF00) >> 8), (byte)(YKRegAdd.dev_EnableAlarmStop_RegAd & 0xff), (byte)((regCount & 0xFF00) >> 8), (byte)(regCount & 0xff) };
@@ -840,7 +838,7 @@ namespace YK_ModbusRtu_N4
             // were.
             try
             {
-                ushort regCount = (ushort)1;
+                ushort regCount = 1;
                 byte[] receiveData = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd,YKRegAdd.Pid_I_Enable_RegAd, regCount);
                 //日志
                 byte[] temp_tx = new byte[] { 0x03, (byte)((YKRegAdd.Pid_I_Enable_RegAd & 0xFF00) >> 8), (byte)(YKRegAdd.Pid_I_Enable_RegAd & 0xff), (byte)((regCount & 0xFF00) >> 8), (byte)(regCount & 0xff) };

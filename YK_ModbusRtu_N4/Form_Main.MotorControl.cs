@@ -350,9 +350,9 @@ namespace YK_ModbusRtu_N4
                 writeCmdUI(cmd, rx);
                 ushort[] Data = YKTOP.byteToUshort(rx);
 
-                this.txt_res_f_pwm.Text = ((UInt16)Data[0]).ToString();
+                this.txt_res_f_pwm.Text = Data[0].ToString();
                 this.txt_res_r_pwm.Text = ((Int16)Data[1]).ToString();
-                this.txt_res_f_I.Text = ((UInt16)Data[2]).ToString();
+                this.txt_res_f_I.Text = Data[2].ToString();
                 this.txt_res_r_I.Text = ((Int16)Data[3]).ToString();
                 // Forward values are shown unsigned, so {0xFFFF, 0xFFFF} shows as 4294967295.
                 // Reverse values are shown signed, as -1.
@@ -360,8 +360,8 @@ namespace YK_ModbusRtu_N4
                 this.txt_res_r_S.Text = ((Int32)(Data[6] << 16) | Data[7]).ToString();
                 this.txt_res_f_P.Text = ((UInt32)Data[8] << 16 | Data[9]).ToString();
                 this.txt_res_r_P.Text = ((Int32)(Data[10] << 16) | Data[11]).ToString();
-                this.txt_Signal_Err.Text = ((UInt16)Data[12]).ToString();
-                this.txt_Signal_Zero.Text = ((UInt16)Data[13]).ToString();
+                this.txt_Signal_Err.Text = Data[12].ToString();
+                this.txt_Signal_Zero.Text = Data[13].ToString();
                 MessageBox.Show("读取数据成功", "成功提示");
             }
             catch (Exception ex)
@@ -495,8 +495,8 @@ namespace YK_ModbusRtu_N4
                 if (Data[1] == 1) this.ckbx_p_Auto_Write.Checked = true;
                 else this.ckbx_p_Auto_Write.Checked = false;
                 
-                this.txt_Position_Err.Text = ((UInt16)Data[2]).ToString();
-                this.txt_Range_Speed.Text = ((UInt16)Data[4]).ToString();
+                this.txt_Position_Err.Text = Data[2].ToString();
+                this.txt_Range_Speed.Text = Data[4].ToString();
                 this.txt_Range.Text = ((Int32)(Data[5] << 16) | Data[6]).ToString();
 
                 MessageBox.Show("读取数据成功", "成功提示");

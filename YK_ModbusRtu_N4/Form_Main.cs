@@ -853,8 +853,8 @@ namespace YK_ModbusRtu_N4
                 //读取成功根据读取值更新参数界面，将
 
 
-                if ((int)cb_write_change[0] >= 0 && (int)cb_write_change[0] <= 3)
-                    cbx_CountMode.SelectedIndex = (int)cb_write_change[0];
+                if (cb_write_change[0] >= 0 && cb_write_change[0] <= 3)
+                    cbx_CountMode.SelectedIndex = cb_write_change[0];
 
                 text_Pulse_RP.Text = cb_write_change[1].ToString();
 

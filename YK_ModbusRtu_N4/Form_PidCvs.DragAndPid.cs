@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
@@ -401,14 +400,14 @@ namespace YK_ModbusRtu_N4
                 {
                     ii = -300;
                 }
-                setValue_I = (int)ii;
+                setValue_I = ii;
                 // The high word is shifted into the upper 16 bits. For example, rx[3]=1 and
                 // rx[4]=2 give 65538. The int promotion keeps the result signed, so a high word at
                 // or above 0x8000 yields a negative value.
                 this.txtBox_S_Set.Text = ((rx[3] << 16) | rx[4]).ToString();
-                setValue_S = (int)(rx[3] << 16 | rx[4]);
+                setValue_S = rx[3] << 16 | rx[4];
                 this.txtBox_P_Set.Text = ((rx[5] << 16) | rx[6]).ToString();
-                setValue_P = (int)(rx[5] << 16 | rx[6]);
+                setValue_P = rx[5] << 16 | rx[6];
             }
             catch (Exception ex)
             {

@@ -1,13 +1,10 @@
 using System;
-using System.Drawing;
 
 
 
 
 using System.Windows.Forms;
 
-using System.Timers;
-using System.Windows.Forms.DataVisualization.Charting;
 
 
 
@@ -120,7 +117,7 @@ namespace YK_ModbusRtu_N4
 
                 // Non-numeric or whitespace-only text makes int.Parse throw, and the catch below
                 // shows the message. Nothing is sent in that case.
-                int setValue = int.Parse(txtBox_I_Set.Text.ToString());
+                int setValue = int.Parse(txtBox_I_Set.Text);
                 ushort xNum = YKTOP.IntToRegisterUshort(setValue);
 
 
@@ -148,7 +145,7 @@ namespace YK_ModbusRtu_N4
                 {
                     return;
                 }
-                int setValue = int.Parse(txtBox_S_Set.Text.ToString());
+                int setValue = int.Parse(txtBox_S_Set.Text);
 
                 //将int 值放入ushort 类型数组中
                 ushort[] ushortValue = new ushort[2] { (ushort)(setValue >> 16), (ushort)(setValue) };
@@ -175,7 +172,7 @@ namespace YK_ModbusRtu_N4
                 {
                     return;
                 }
-                int setValue = int.Parse(txtBox_P_Set.Text.ToString());
+                int setValue = int.Parse(txtBox_P_Set.Text);
                 //将int 值放入ushort 类型数组中
                 ushort[] ushortValue = new ushort[2] { (ushort)(setValue >> 16), (ushort)(setValue) };
                 byte[] rx = YKTOP.YKRtuMaster.YKrtu_10(YKModbusRtu.devAdd, YKRegAdd.Motor_Control_P_RegAd, ushortValue);

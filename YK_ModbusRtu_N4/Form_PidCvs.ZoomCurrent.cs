@@ -1,9 +1,4 @@
 using System.Windows.Forms;
-using System.Drawing;
-using System.IO.Ports;
-using System.Management;
-using System.Net.Sockets;
-using System.Media;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace YK_ModbusRtu_N4

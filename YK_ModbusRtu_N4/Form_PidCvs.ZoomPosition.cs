@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
@@ -350,10 +349,6 @@ namespace YK_ModbusRtu_N4
         /// <param name="e"></param>
         private void chart_MouseDown(object sender, MouseEventArgs e)
         {
-            Chart chart = sender as Chart;
-
-            var hitTest = chart.HitTest(e.X, e.Y);
-
             // Only the left button starts a drag. Other buttons leave the dragging state and start
             // point unchanged.
             if (e.Button == MouseButtons.Left) // 按下鼠标左键进行拖动

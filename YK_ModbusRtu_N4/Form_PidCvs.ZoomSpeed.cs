@@ -1,10 +1,5 @@
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.IO.Ports;
-using System.Resources;
-using System.Drawing.Drawing2D ;
-using YKTOPLIB;
-using YKModbusRtuLIB;
 
 namespace YK_ModbusRtu_N4
 {

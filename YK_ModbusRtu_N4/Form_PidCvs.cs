@@ -1,14 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Timers;
 using System.Threading.Tasks;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Drawing.Drawing2D;
-using YKModbusRtuLIB;
 using YKTOPLIB;
-using System.Threading;
 
 namespace YK_ModbusRtu_N4
 {

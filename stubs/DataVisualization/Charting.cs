@@ -44,8 +44,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Legend : ChartNamedElement { }
 
-    public class HitTestResult { }
-
     public class Chart : Control, ISupportInitialize
     {
         public Chart()
@@ -62,11 +60,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public void BeginInit() { }
         public void EndInit() { Invalidate(); }
-
-        public HitTestResult HitTest(int x, int y)
-        {
-            return new HitTestResult();
-        }
 
         protected override void OnPaint(PaintEventArgs e)
         {
