@@ -19,7 +19,7 @@ namespace YK_ModbusRtu_N4
                 ckbx_AutoRead.Checked = false;
                 // Only slots 2 and 4 are filled from the text boxes; the other three words are
                 // sent exactly as written here.
-                ushort[] baseValue = new ushort[] { 0xAAFF, 0x0001, 0xBBCC, 0x0002, 0xDDEE };
+                ushort[] baseValue = new ushort[] { 0xAAFF, YKRegAdd.dev_Version_RegAd, 0xBBCC, YKRegAdd.dev_Batch_RegAd, 0xDDEE };
                 // Only an exactly empty box is caught here; a box holding just spaces passes and
                 // reaches the hex conversion.
                 if (txt_HardWare.Text == "")
@@ -159,7 +159,7 @@ namespace YK_ModbusRtu_N4
             {
                 // Same base-value write as btn_write_BV_Click, but results go to the log box
                 // instead of message boxes.
-                ushort[] baseValue = new ushort[] { 0xAAFF, 0x0001, 0xBBCC, 0x0002, 0xDDEE };
+                ushort[] baseValue = new ushort[] { 0xAAFF, YKRegAdd.dev_Version_RegAd, 0xBBCC, YKRegAdd.dev_Batch_RegAd, 0xDDEE };
                 if (txt_HardWare.Text == "")
                 {
                     this.txt_Record.Text += "   ***版本号不能为空***********\r\n\r\n";

@@ -890,7 +890,7 @@ namespace YK_ModbusRtu_N4
                 UInt16 send_num = 2;
                 // This reads two registers starting at address 1. The first register is shown as
                 // the version number and the second as the batch number.
-                UInt16 regAdd = 1;//读取初始地址               
+                UInt16 regAdd = YKRegAdd.dev_Version_RegAd;//读取初始地址               
                 byte[] revFin = YKTOP.YKRtuMaster.YKrtu_03(YKModbusRtu.devAdd, regAdd, send_num);
                 byte[] cmdFin = new byte[] { 3, (byte)(regAdd >> 8), (byte)regAdd, (byte)(send_num >> 8), (byte)send_num };
                 this.writeCmdUI(cmdFin, revFin);
